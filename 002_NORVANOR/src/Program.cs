@@ -8,9 +8,9 @@ internal class Program
 {
     static async Task Main(string[] args)
     {
-        // Certificate thumbprint for authentication
-        var thumbprint = "90D716C985FD50BC5838AAF3822F1F4F2C818C3A";
-        var serviceUrl = "https://test.edup-exchange.example/webservice/Edup_Service";
+        // Certificate thumbprint for authentication; the environment variables override the defaults
+        var thumbprint = Environment.GetEnvironmentVariable("NORVANOR_CERT_THUMBPRINT") ?? "90D716C985FD50BC5838AAF3822F1F4F2C818C3A";
+        var serviceUrl = Environment.GetEnvironmentVariable("NORVANOR_SERVICE_URL") ?? "https://test.edup-exchange.example/webservice/Edup_Service";
 
         Console.WriteLine("NORVANOR Demo Client (WSDL Reference)");
         Console.WriteLine("==================================");
@@ -129,7 +129,10 @@ internal class Program
         if (cert != null)
             return cert;
 
-        // Try LocalMachine
+        // Try LocalMachine (on Unix .NET opens no LocalMachine My store, only Root and
+        // CertificateAuthority)
+        if (!OperatingSystem.IsWindows())
+            return null;
         cert = LoadCertificateFromStoreLocation(thumbprint, System.Security.Cryptography.X509Certificates.StoreLocation.LocalMachine);
         return cert;
     }

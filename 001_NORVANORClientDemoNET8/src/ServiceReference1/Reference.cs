@@ -611,7 +611,7 @@ namespace ServiceReference1 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    public class EDUP_V10_PortTypeClient : System.ServiceModel.ClientBase<ServiceReference1.EDUP_V10_PortType>, ServiceReference1.EDUP_V10_PortType {
+    public partial class EDUP_V10_PortTypeClient : System.ServiceModel.ClientBase<ServiceReference1.EDUP_V10_PortType>, ServiceReference1.EDUP_V10_PortType {
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -7,7 +7,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
     /// Runs the pupil-sharing exchange against the service and prints whether each step is
     /// accepted.
     /// </summary>
-    public static class ElevdelingWorkflow
+    public static partial class ElevdelingWorkflow
     {
         public static async Task Run(EDUP_V10_PortTypeClient client, string afsender1, string afsender2)
         {
@@ -15,18 +15,19 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             Console.WriteLine("Elevdeling workflow");
             Console.WriteLine("========================================\n");
 
-            // Sharing runs from today to three years ahead. No CPR value is passed here, so the
-            // factory's rule that one CPR field must be filled decides what happens next.
+            // Sharing runs from today to three years ahead. The sample CPR number is passed, since
+            // the factory needs one CPR field filled.
             var beskedData = ElevdelingService.CreateAnmodningOmElevdeling(afsender1, afsender2,
                 cosaFormal: "101-Folkeskole",
                 version: "ABC",
                 delingstartdato: DateTime.Today,
-                delingslutdato: DateTime.Today.AddYears(3));
+                delingslutdato: DateTime.Today.AddYears(3),
+                cprNummer: "0101010101");
 
             var svar = await SendMessageAsync(client, afsender1, afsender2, beskedData);
-            // Only FejlKode "00" counts as accepted. A null reply also fails this test, because
-            // null never equals "00".
-            if (svar?.FejlKode != "00")
+            // Only FejlKode "EDUP-00" counts as accepted. A null reply also fails this test,
+            // because null never equals "EDUP-00".
+            if (svar?.FejlKode != "EDUP-00")
             {
                 Console.WriteLine($"  Besked afvist: {svar?.FejlKode} - {svar?.FejlTekst}");
                 return;
@@ -43,36 +44,33 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             string afhenter,
             object beskedType)
         {
-            // Transaktionsid keeps the "TXN-" prefix plus the first 16 hex digits of a dashless
-            // GUID, 20 characters in all. For example, "TXN-3f2a9c1b7d4e6f80".
             var kuvert = new SendBeskedBeskedKuvert
             {
                 Afsender = afsender,
-                Afhenter = afhenter,
-                Transaktionsid = $"TXN-{Guid.NewGuid():N}"[..20],
+                Modtager = afhenter,
                 Kaldstidspunkt = DateTime.Now
             };
 
-            var beskedData = new BeskedData();
+            BeskedData beskedData;
             switch (beskedType)
             {
-                // BeskedData.Item holds the message body. Each case only narrows the object to a
+                // The message body is itself the BeskedData. Each case only narrows the object to a
                 // known sharing type.
-                case Anmodningomelevdeling x: beskedData.Item = x; break;
-                case Svarpaaanmodningomelevdeling x: beskedData.Item = x; break;
-                case Acceptafpladsvedelevdeling x: beskedData.Item = x; break;
-                case Svarpaaacceptafpladsvedelevdeling x: beskedData.Item = x; break;
-                case Annulleringafelevdeling x: beskedData.Item = x; break;
-                case Svarpaaannulleringafelevdeling x: beskedData.Item = x; break;
-                case Elevdatavedelevdeling x: beskedData.Item = x; break;
-                case Svarpaaelevdatavedelevdeling x: beskedData.Item = x; break;
-                case Resultatervedelevdeling x: beskedData.Item = x; break;
-                case Svarpaaresultatervedelevdeling x: beskedData.Item = x; break;
+                case Anmodningomelevdeling x: beskedData = x; break;
+                case Svarpaaanmodningomelevdeling x: beskedData = x; break;
+                case Acceptafpladsvedelevdeling x: beskedData = x; break;
+                case Svarpaaacceptafpladsvedelevdeling x: beskedData = x; break;
+                case Annulleringafelevdeling x: beskedData = x; break;
+                case Svarpaaannulleringafelevdeling x: beskedData = x; break;
+                case Elevdatavedelevdeling x: beskedData = x; break;
+                case Svarpaaelevdatavedelevdeling x: beskedData = x; break;
+                case Resultatervedelevdeling x: beskedData = x; break;
+                case Svarpaaresultatervedelevdeling x: beskedData = x; break;
                 default:
                     throw new ArgumentException($"Unknown message type: {beskedType.GetType().Name}");
             }
 
-            return SendAsync(client, kuvert, beskedData);
+            return SendBesked(client, kuvert, beskedData);
         }
 
         /// <summary>
@@ -86,15 +84,23 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
         {
             var request = new SendBesked
             {
-                SendBeskedRequest = new SendBeskedSvar
+                Identifier = new Identifier
                 {
-                    BeskedKuvert = kuvert,
-                    BeskedData = beskedData
+                    // Each message gets a new 20-character SystemTransactionID: "TXN-" plus 16 hex digits.
+                    SystemTransactionID = $"TXN-{Guid.NewGuid():N}"[..20]
+                },
+                Message = new SendBeskedMessage
+                {
+                    SendBesked = new SendBesked1
+                    {
+                        BeskedKuvert = kuvert,
+                        BeskedData = beskedData
+                    }
                 }
             };
 
             var response = await client.SendBeskedAsync(request);
-            return response.SendBeskedResponse;
+            return response.SendBeskedSvar.Message.SendBeskedSvar;
         }
     }
 }

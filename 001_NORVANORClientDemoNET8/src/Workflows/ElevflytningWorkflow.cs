@@ -7,7 +7,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
     /// Runs the four-step pupil-transfer exchange. The roles swap on each step, and the run stops
     /// at the first step that is not accepted.
     /// </summary>
-    public static class ElevflytningWorkflow
+    public static partial class ElevflytningWorkflow
     {
         public static async Task Run(EDUP_V10_PortTypeClient client, string afsender1, string afsender2)
         {
@@ -17,17 +17,18 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
 
             // 1. Anmodning om elevflytning
             Console.WriteLine("  [1/4] Sender anmodning om elevflytning...");
-            // Transfer date is today. No CPR value is passed, so the factory's rule that one CPR
-            // field must be filled applies here.
+            // Transfer date is today. The sample CPR number is passed, since the factory needs one
+            // CPR field filled.
             var beskedData = ElevflytningService.CreateAnmodningOmElevflytning(afsender1, afsender2,
                 cosaFormal: "101-Folkeskole",
                 version: "ABC",
-                flyttedato: DateTime.Today);
+                flyttedato: DateTime.Today,
+                cprNummer: "0101010101");
 
             // Step 1 goes from afsender1 to afsender2. Each reply is checked before the next step
             // is built, so a rejected step is never followed by its answer.
             var svar = await SendMessageAsync(client, afsender1, afsender2, "anmodningomelevflytning", beskedData);
-            if (svar?.FejlKode != "00")
+            if (svar?.FejlKode != "EDUP-00")
             {
                 Console.WriteLine($"  Besked afvist: {svar?.FejlKode} - {svar?.FejlTekst}");
                 return;
@@ -42,7 +43,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
 
             // The answer travels the other way, from afsender2 back to afsender1.
             svar = await SendMessageAsync(client, afsender2, afsender1, "svarpaaanmodningomelevflytning", svarPaaAnmodning);
-            if (svar?.FejlKode != "00")
+            if (svar?.FejlKode != "EDUP-00")
             {
                 Console.WriteLine($"  Besked afvist: {svar?.FejlKode} - {svar?.FejlTekst}");
                 return;
@@ -54,7 +55,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             var acceptData = ElevflytningService.CreateAcceptAfPladsVedElevflytning(afsender1, afsender2, "J");
 
             svar = await SendMessageAsync(client, afsender1, afsender2, "acceptafpladsvedelevflytning", acceptData);
-            if (svar?.FejlKode != "00")
+            if (svar?.FejlKode != "EDUP-00")
             {
                 Console.WriteLine($"  Besked afvist: {svar?.FejlKode} - {svar?.FejlTekst}");
                 return;
@@ -66,7 +67,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             var svarPaaAccept = ElevflytningService.CreateSvarPaaAcceptAfPladsVedElevflytning(afsender2, afsender1);
 
             svar = await SendMessageAsync(client, afsender2, afsender1, "svarpaaacceptafpladsvedelevflytning", svarPaaAccept);
-            if (svar?.FejlKode != "00")
+            if (svar?.FejlKode != "EDUP-00")
             {
                 Console.WriteLine($"  Besked afvist: {svar?.FejlKode} - {svar?.FejlTekst}");
                 return;
@@ -87,40 +88,39 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             object beskedType)
         {
             // Keeps "TXN-" plus the first 16 hex digits of a GUID, 20 characters in all. The value
-            // is kept in a variable so it can be handed on to SendAsync as well.
+            // is handed on to SendBesked as the request's SystemTransactionID.
             var transactionId = $"TXN-{Guid.NewGuid():N}"[..20];
             var kuvert = new SendBeskedBeskedKuvert
             {
                 Afsender = afsender,
-                Afhenter = afhenter,
-                Transaktionsid = transactionId,
+                Modtager = afhenter,
                 Kaldstidspunkt = DateTime.Now
             };
 
-            var beskedData = new BeskedData();
-            // The pattern only checks the type. Every case stores the same object in Item.
+            BeskedData beskedData;
+            // The pattern only checks the type. Every message class is itself a BeskedData.
             switch (beskedType)
             {
-                case Anmodningomelevflytning x: beskedData.Item = x; break;
-                case Svarpaaanmodningomelevflytning x: beskedData.Item = x; break;
-                case Acceptafpladsvedelevflytning x: beskedData.Item = x; break;
-                case Svarpaaacceptafpladsvedelevflytning x: beskedData.Item = x; break;
-                case Annulleringafelevflytning x: beskedData.Item = x; break;
-                case Svarpaaannulleringafelevflytning x: beskedData.Item = x; break;
-                case Elevdatavedelevflytning x: beskedData.Item = x; break;
-                case Svarpaaelevdatavedelevflytning x: beskedData.Item = x; break;
-                case Resultatervedelevflytning x: beskedData.Item = x; break;
-                case Svarpaaresultatervedelevflytning x: beskedData.Item = x; break;
+                case Anmodningomelevflytning x: beskedData = x; break;
+                case Svarpaaanmodningomelevflytning x: beskedData = x; break;
+                case Acceptafpladsvedelevflytning x: beskedData = x; break;
+                case Svarpaaacceptafpladsvedelevflytning x: beskedData = x; break;
+                case Annulleringafelevflytning x: beskedData = x; break;
+                case Svarpaaannulleringafelevflytning x: beskedData = x; break;
+                case Elevdatavedelevflytning x: beskedData = x; break;
+                case Svarpaaelevdatavedelevflytning x: beskedData = x; break;
+                case Resultatervedelevflytning x: beskedData = x; break;
+                case Svarpaaresultatervedelevflytning x: beskedData = x; break;
                 default:
                     throw new ArgumentException($"Unknown message type: {beskedType.GetType().Name}");
             }
 
-            return SendAsync(client, kuvert, beskedData, systemName, transactionId);
+            return SendBesked(client, kuvert, beskedData, systemName, transactionId);
         }
 
         /// <summary>
         /// Builds and sends the request and returns the reply body. systemName and transactionId
-        /// are accepted but not read in this method.
+        /// become the request's Identifier.
         /// </summary>
         private static async Task<SendBeskedSvar1> SendAsync(
             EDUP_V10_PortTypeClient client,
@@ -131,15 +131,23 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
         {
             var request = new SendBesked
             {
-                SendBeskedRequest = new SendBeskedSvar
+                Identifier = new Identifier
                 {
-                    BeskedKuvert = kuvert,
-                    BeskedData = beskedData
+                    SystemName = systemName,
+                    SystemTransactionID = transactionId
+                },
+                Message = new SendBeskedMessage
+                {
+                    SendBesked = new SendBesked1
+                    {
+                        BeskedKuvert = kuvert,
+                        BeskedData = beskedData
+                    }
                 }
             };
 
             var response = await client.SendBeskedAsync(request);
-            return response.SendBeskedResponse;
+            return response.SendBeskedSvar.Message.SendBeskedSvar;
         }
     }
 }

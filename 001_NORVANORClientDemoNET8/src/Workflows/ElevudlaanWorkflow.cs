@@ -5,7 +5,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
 {
     /// <summary>
     /// Runs the four-step pupil-loan exchange. Sender and receiver swap on each step, and the run
-    /// stops at the first reply other than "00".
+    /// stops at the first reply other than "EDUP-00".
     /// </summary>
     public static class ElevudlaanWorkflow
     {
@@ -17,17 +17,18 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
 
             // 1. Anmodning om elevudlån
             Console.WriteLine("  [1/4] Sender anmodning om elevudlån...");
-            // The loan runs from today to six months ahead. No CPR value is passed, so the
-            // factory's CPR rule applies.
+            // The loan runs from today to six months ahead. The sample CPR number is passed, since
+            // the factory needs one CPR field filled.
             var beskedData = ElevudlaanService.CreateAnmodningOmElevudlaan(afsender1, afsender2,
                 cosaFormal: "101-Folkeskole",
                 version: "ABC",
                 udlansstartdato: DateTime.Today,
-                udlansslutdato: DateTime.Today.AddMonths(6));
+                udlansslutdato: DateTime.Today.AddMonths(6),
+                cprNummer: "0101010101");
 
-            // A null reply also counts as rejected here, since null never equals "00".
+            // A null reply also counts as rejected here, since null never equals "EDUP-00".
             var svar = await SendMessageAsync(client, afsender1, afsender2, "anmodningomelevudlan", beskedData);
-            if (svar?.FejlKode != "00")
+            if (svar?.FejlKode != "EDUP-00")
             {
                 Console.WriteLine($"  Besked afvist: {svar?.FejlKode} - {svar?.FejlTekst}");
                 return;
@@ -41,7 +42,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
 
             // The reply goes from afsender2 to afsender1.
             svar = await SendMessageAsync(client, afsender2, afsender1, "svarpaaanmodningomelevudlan", svarPaaAnmodning);
-            if (svar?.FejlKode != "00")
+            if (svar?.FejlKode != "EDUP-00")
             {
                 Console.WriteLine($"  Besked afvist: {svar?.FejlKode} - {svar?.FejlTekst}");
                 return;
@@ -53,7 +54,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             var acceptData = ElevudlaanService.CreateAcceptAfPladsVedElevudlaan(afsender1, afsender2, "J");
 
             svar = await SendMessageAsync(client, afsender1, afsender2, "acceptafpladsvedelevudlan", acceptData);
-            if (svar?.FejlKode != "00")
+            if (svar?.FejlKode != "EDUP-00")
             {
                 Console.WriteLine($"  Besked afvist: {svar?.FejlKode} - {svar?.FejlTekst}");
                 return;
@@ -65,7 +66,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             var svarPaaAccept = ElevudlaanService.CreateSvarPaaAcceptAfPladsVedElevudlaan(afsender2, afsender1);
 
             svar = await SendMessageAsync(client, afsender2, afsender1, "svarpaaacceptafpladsvedelevudlan", svarPaaAccept);
-            if (svar?.FejlKode != "00")
+            if (svar?.FejlKode != "EDUP-00")
             {
                 Console.WriteLine($"  Besked afvist: {svar?.FejlKode} - {svar?.FejlTekst}");
                 return;
@@ -91,26 +92,25 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             var kuvert = new SendBeskedBeskedKuvert
             {
                 Afsender = afsender,
-                Afhenter = afhenter,
-                Transaktionsid = transactionId,
+                Modtager = afhenter,
                 Kaldstidspunkt = DateTime.Now
             };
 
-            var beskedData = new BeskedData();
-            // Each case assigns the already typed object to Item. Only the allowed types get
-            // through.
+            BeskedData beskedData;
+            // Each case assigns the already typed message, itself a BeskedData. Only the allowed
+            // types get through.
             switch (beskedType)
             {
-                case Anmodningomelevudlan x: beskedData.Item = x; break;
-                case Svarpaaanmodningomelevudlan x: beskedData.Item = x; break;
-                case Acceptafpladsvedelevudlan x: beskedData.Item = x; break;
-                case Svarpaaacceptafpladsvedelevudlan x: beskedData.Item = x; break;
-                case Annulleringafelevudlan x: beskedData.Item = x; break;
-                case Svarpaaannulleringafelevudlan x: beskedData.Item = x; break;
-                case Elevdatavedelevudlan x: beskedData.Item = x; break;
-                case Svarpaaelevdatavedelevudlan x: beskedData.Item = x; break;
-                case Resultatervedelevudlan x: beskedData.Item = x; break;
-                case Svarpaaresultatervedelevudlan x: beskedData.Item = x; break;
+                case Anmodningomelevudlan x: beskedData = x; break;
+                case Svarpaaanmodningomelevudlan x: beskedData = x; break;
+                case Acceptafpladsvedelevudlan x: beskedData = x; break;
+                case Svarpaaacceptafpladsvedelevudlan x: beskedData = x; break;
+                case Annulleringafelevudlan x: beskedData = x; break;
+                case Svarpaaannulleringafelevudlan x: beskedData = x; break;
+                case Elevdatavedelevudlan x: beskedData = x; break;
+                case Svarpaaelevdatavedelevudlan x: beskedData = x; break;
+                case Resultatervedelevudlan x: beskedData = x; break;
+                case Svarpaaresultatervedelevudlan x: beskedData = x; break;
                 default:
                     throw new ArgumentException($"Unknown message type: {beskedType.GetType().Name}");
             }
@@ -119,7 +119,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
         }
 
         /// <summary>
-        /// Sends the wrapped request and returns only the SendBeskedResponse part of the reply.
+        /// Sends the wrapped request and returns only the SendBeskedSvar part of the reply.
         /// </summary>
         private static async Task<SendBeskedSvar1> SendAsync(
             EDUP_V10_PortTypeClient client,
@@ -130,15 +130,23 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
         {
             var request = new SendBesked
             {
-                SendBeskedRequest = new SendBeskedSvar
+                Identifier = new Identifier
                 {
-                    BeskedKuvert = kuvert,
-                    BeskedData = beskedData
+                    SystemName = systemName,
+                    SystemTransactionID = transactionId
+                },
+                Message = new SendBeskedMessage
+                {
+                    SendBesked = new SendBesked1
+                    {
+                        BeskedKuvert = kuvert,
+                        BeskedData = beskedData
+                    }
                 }
             };
 
             var response = await client.SendBeskedAsync(request);
-            return response.SendBeskedResponse;
+            return response.SendBeskedSvar.Message.SendBeskedSvar;
         }
     }
 }

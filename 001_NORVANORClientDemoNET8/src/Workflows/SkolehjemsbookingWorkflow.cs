@@ -21,8 +21,8 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             // factory defaults.
             var beskedData = AmuudlaanService.CreateAnmodningOmAmuudlaan(afsender1, afsender2);
             var svar = await SendMessageAsync(client, afsender1, afsender2, beskedData);
-            // Anything other than "00", including a missing reply, ends the run early.
-            if (svar?.FejlKode != "00")
+            // Anything other than "EDUP-00", including a missing reply, ends the run early.
+            if (svar?.FejlKode != "EDUP-00")
             {
                 Console.WriteLine($"  Besked afvist: {svar?.FejlKode} - {svar?.FejlTekst}");
                 return;
@@ -33,7 +33,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             // The receiving school approves with "J" and sends back to afsender1.
             var svarPaaAnmodning = AmuudlaanService.CreateSvarPaaAnmodningOmAmuudlaan(afsender2, afsender1, "J");
             svar = await SendMessageAsync(client, afsender2, afsender1, svarPaaAnmodning);
-            if (svar?.FejlKode != "00")
+            if (svar?.FejlKode != "EDUP-00")
             {
                 Console.WriteLine($"  Besked afvist: {svar?.FejlKode} - {svar?.FejlTekst}");
                 return;
@@ -44,7 +44,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             // After approval, the original sender files the report.
             var indberetning = AmuudlaanService.CreateIndberetningAfAmuudlaan(afsender1, afsender2);
             svar = await SendMessageAsync(client, afsender1, afsender2, indberetning);
-            if (svar?.FejlKode != "00")
+            if (svar?.FejlKode != "EDUP-00")
             {
                 Console.WriteLine($"  Besked afvist: {svar?.FejlKode} - {svar?.FejlTekst}");
                 return;
@@ -55,7 +55,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             // The report is confirmed with the factory default, "J".
             var svarPaaIndberetning = AmuudlaanService.CreateSvarPaaIndberetningAfAmuudlaan(afsender2, afsender1);
             svar = await SendMessageAsync(client, afsender2, afsender1, svarPaaIndberetning);
-            if (svar?.FejlKode != "00")
+            if (svar?.FejlKode != "EDUP-00")
             {
                 Console.WriteLine($"  Besked afvist: {svar?.FejlKode} - {svar?.FejlTekst}");
                 return;
@@ -73,22 +73,20 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             string afhenter,
             object beskedType)
         {
-            // Each message gets a new 20-character Transaktionsid: "TXN-" plus 16 hex digits.
             var kuvert = new SendBeskedBeskedKuvert
             {
                 Afsender = afsender,
-                Afhenter = afhenter,
-                Transaktionsid = $"TXN-{Guid.NewGuid():N}"[..20],
+                Modtager = afhenter,
                 Kaldstidspunkt = DateTime.Now
             };
 
-            var beskedData = new BeskedData();
+            BeskedData beskedData;
             switch (beskedType)
             {
-                case Anmodningomamuudlaan x: beskedData.Item = x; break;
-                case Svarpaaanmodningomamuudlaan x: beskedData.Item = x; break;
-                case Indberetningafamuudlaan x: beskedData.Item = x; break;
-                case Svarpaaindberetningafamuudlaan x: beskedData.Item = x; break;
+                case Anmodningomamuudlaan x: beskedData = x; break;
+                case Svarpaaanmodningomamuudlaan x: beskedData = x; break;
+                case Indberetningafamuudlaan x: beskedData = x; break;
+                case Svarpaaindberetningafamuudlaan x: beskedData = x; break;
                 default:
                     throw new ArgumentException($"Unknown message type: {beskedType.GetType().Name}");
             }
@@ -106,15 +104,23 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
         {
             var request = new SendBesked
             {
-                SendBeskedRequest = new SendBeskedSvar
+                Identifier = new Identifier
                 {
-                    BeskedKuvert = kuvert,
-                    BeskedData = beskedData
+                    // Each message gets a new 20-character SystemTransactionID: "TXN-" plus 16 hex digits.
+                    SystemTransactionID = $"TXN-{Guid.NewGuid():N}"[..20]
+                },
+                Message = new SendBeskedMessage
+                {
+                    SendBesked = new SendBesked1
+                    {
+                        BeskedKuvert = kuvert,
+                        BeskedData = beskedData
+                    }
                 }
             };
 
             var response = await client.SendBeskedAsync(request);
-            return response.SendBeskedResponse;
+            return response.SendBeskedSvar.Message.SendBeskedSvar;
         }
     }
 }

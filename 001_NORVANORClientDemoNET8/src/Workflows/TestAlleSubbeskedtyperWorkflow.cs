@@ -7,18 +7,8 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
     /// Sends the request, answer, follow-up and follow-up answer for each of the four message
     /// families in turn. It counts how many families get through every step.
     /// </summary>
-    public static class TestAlleSubbeskedtyperWorkflow
+    public static partial class TestAlleSubbeskedtyperWorkflow
     {
-        /// <summary>
-        /// Pairs a display name with the two enum values that choose the message factories.
-        /// </summary>
-        private class SubbeskedtypeInfo
-        {
-            public string BeskedtypeName { get; init; }
-            public SubbeskedtypeEnum SubbeskedtypeEnum { get; init; }
-            public BeskedtypeEnum BeskedtypeEnum { get; init; }
-        }
-
         public static async Task Run(EDUP_V10_PortTypeClient client, string afsender1, string afsender2)
         {
             Console.WriteLine("\n========================================");
@@ -26,31 +16,31 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             Console.WriteLine("========================================\n");
 
             // The order here sets the run order and the numbering. The Amu-udlån entry is driven
-            // by SubbeskedtypeEnum.Skolehjemsbooking.
+            // by SubbeskedtypeEnum.AnmodningomAMUudlaan.
             var subbeskedtyper = new[]
             {
                 new SubbeskedtypeInfo
                 {
                     BeskedtypeName = "Amu-udlån",
-                    SubbeskedtypeEnum = SubbeskedtypeEnum.Skolehjemsbooking,
-                    BeskedtypeEnum = BeskedtypeEnum.AmuUdlan
+                    SubbeskedtypeEnum = SubbeskedtypeEnum.AnmodningomAMUudlaan,
+                    BeskedtypeEnum = BeskedtypeEnum.Amuudlaan
                 },
                 new SubbeskedtypeInfo
                 {
                     BeskedtypeName = "Elevudlån",
-                    SubbeskedtypeEnum = SubbeskedtypeEnum.Elevudlan,
-                    BeskedtypeEnum = BeskedtypeEnum.Elevudlan
+                    SubbeskedtypeEnum = SubbeskedtypeEnum.Anmodningomelevudlån,
+                    BeskedtypeEnum = BeskedtypeEnum.Elevudlån
                 },
                 new SubbeskedtypeInfo
                 {
                     BeskedtypeName = "Elevdeling",
-                    SubbeskedtypeEnum = SubbeskedtypeEnum.Elevdeling,
+                    SubbeskedtypeEnum = SubbeskedtypeEnum.Anmodningomelevdeling,
                     BeskedtypeEnum = BeskedtypeEnum.Elevdeling
                 },
                 new SubbeskedtypeInfo
                 {
                     BeskedtypeName = "Elevflytning",
-                    SubbeskedtypeEnum = SubbeskedtypeEnum.Elevflytning,
+                    SubbeskedtypeEnum = SubbeskedtypeEnum.Anmodningomelevflytning,
                     BeskedtypeEnum = BeskedtypeEnum.Elevflytning
                 }
             };
@@ -73,7 +63,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
                 // The type name string is only passed as systemName. The message body decides what
                 // is sent.
                 var svar = await SendMessageAsync(client, afsender1, afsender2, subbesked.BeskedtypeEnum.ToString(), anmodning);
-                if (svar?.FejlKode != "00")
+                if (svar?.FejlKode != "EDUP-00")
                 {
                     Console.WriteLine($"AFVIST: {svar?.FejlKode} - {svar?.FejlTekst}");
                     failCount++;
@@ -86,7 +76,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
                 // The answer swaps the roles, so afsender2 replies to afsender1.
                 var svarPaaAnmodning = CreateSvarPaaAnmodningOmBesked(subbesked.SubbeskedtypeEnum, afsender2, afsender1);
                 svar = await SendMessageAsync(client, afsender2, afsender1, subbesked.BeskedtypeEnum.ToString(), svarPaaAnmodning);
-                if (svar?.FejlKode != "00")
+                if (svar?.FejlKode != "EDUP-00")
                 {
                     Console.WriteLine($"AFVIST: {svar?.FejlKode} - {svar?.FejlTekst}");
                     failCount++;
@@ -97,10 +87,10 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
                 // 3. Yderligere operationer (accept, indberetning, etc.)
                 object yderligere = subbesked.SubbeskedtypeEnum switch
                 {
-                    SubbeskedtypeEnum.Skolehjemsbooking => AmuudlaanService.CreateIndberetningAfAmuudlaan(afsender1, afsender2),
-                    SubbeskedtypeEnum.Elevudlan => ElevudlaanService.CreateAcceptAfPladsVedElevudlaan(afsender1, afsender2, "J"),
-                    SubbeskedtypeEnum.Elevdeling => ElevdelingService.CreateAcceptAfPladsVedElevdeling(afsender1, afsender2, "J"),
-                    SubbeskedtypeEnum.Elevflytning => ElevflytningService.CreateAcceptAfPladsVedElevflytning(afsender1, afsender2, "J"),
+                    SubbeskedtypeEnum.AnmodningomAMUudlaan => AmuudlaanService.CreateIndberetningAfAmuudlaan(afsender1, afsender2),
+                    SubbeskedtypeEnum.Anmodningomelevudlån => ElevudlaanService.CreateAcceptAfPladsVedElevudlaan(afsender1, afsender2, "J"),
+                    SubbeskedtypeEnum.Anmodningomelevdeling => ElevdelingService.CreateAcceptAfPladsVedElevdeling(afsender1, afsender2, "J"),
+                    SubbeskedtypeEnum.Anmodningomelevflytning => ElevflytningService.CreateAcceptAfPladsVedElevflytning(afsender1, afsender2, "J"),
                     _ => null
                 };
 
@@ -110,7 +100,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
                 {
                     Console.Write("    3. Yderligere operation... ");
                     svar = await SendMessageAsync(client, afsender1, afsender2, subbesked.BeskedtypeEnum.ToString(), yderligere);
-                    if (svar?.FejlKode != "00")
+                    if (svar?.FejlKode != "EDUP-00")
                     {
                         Console.WriteLine($"AFVIST: {svar?.FejlKode} - {svar?.FejlTekst}");
                         failCount++;
@@ -123,10 +113,10 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
                 // 4. Svar på yderligere
                 object svarPaaYderligere = subbesked.SubbeskedtypeEnum switch
                 {
-                    SubbeskedtypeEnum.Skolehjemsbooking => AmuudlaanService.CreateSvarPaaIndberetningAfAmuudlaan(afsender2, afsender1),
-                    SubbeskedtypeEnum.Elevudlan => ElevudlaanService.CreateSvarPaaAcceptAfPladsVedElevudlaan(afsender2, afsender1),
-                    SubbeskedtypeEnum.Elevdeling => ElevdelingService.CreateSvarPaaAcceptAfPladsVedElevdeling(afsender2, afsender1),
-                    SubbeskedtypeEnum.Elevflytning => ElevflytningService.CreateSvarPaaAcceptAfPladsVedElevflytning(afsender2, afsender1),
+                    SubbeskedtypeEnum.AnmodningomAMUudlaan => AmuudlaanService.CreateSvarPaaIndberetningAfAmuudlaan(afsender2, afsender1),
+                    SubbeskedtypeEnum.Anmodningomelevudlån => ElevudlaanService.CreateSvarPaaAcceptAfPladsVedElevudlaan(afsender2, afsender1),
+                    SubbeskedtypeEnum.Anmodningomelevdeling => ElevdelingService.CreateSvarPaaAcceptAfPladsVedElevdeling(afsender2, afsender1),
+                    SubbeskedtypeEnum.Anmodningomelevflytning => ElevflytningService.CreateSvarPaaAcceptAfPladsVedElevflytning(afsender2, afsender1),
                     _ => null
                 };
 
@@ -134,7 +124,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
                 {
                     Console.Write("    4. Svar på yderligere... ");
                     svar = await SendMessageAsync(client, afsender2, afsender1, subbesked.BeskedtypeEnum.ToString(), svarPaaYderligere);
-                    if (svar?.FejlKode != "00")
+                    if (svar?.FejlKode != "EDUP-00")
                     {
                         Console.WriteLine($"AFVIST: {svar?.FejlKode} - {svar?.FejlTekst}");
                         failCount++;
@@ -143,7 +133,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
                     Console.WriteLine("OK");
                 }
 
-                // Reached only when every step that ran returned "00".
+                // Reached only when every step that ran returned "EDUP-00".
                 successCount++;
                 Console.WriteLine();
             }
@@ -160,30 +150,33 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
         {
             switch (subbeskedtype)
             {
-                case SubbeskedtypeEnum.Skolehjemsbooking:
+                case SubbeskedtypeEnum.AnmodningomAMUudlaan:
                     return AmuudlaanService.CreateAnmodningOmAmuudlaan(afsender, afhenter);
 
-                case SubbeskedtypeEnum.Elevudlan:
+                case SubbeskedtypeEnum.Anmodningomelevudlån:
                     // Same dates and purpose as ElevudlaanWorkflow: today to six months ahead.
                     return ElevudlaanService.CreateAnmodningOmElevudlaan(afsender, afhenter,
                         cosaFormal: "101-Folkeskole",
                         version: "ABC",
                         udlansstartdato: DateTime.Today,
-                        udlansslutdato: DateTime.Today.AddMonths(6));
+                        udlansslutdato: DateTime.Today.AddMonths(6),
+                        cprNummer: "0101010101");
 
-                case SubbeskedtypeEnum.Elevdeling:
+                case SubbeskedtypeEnum.Anmodningomelevdeling:
                     // Same values as ElevdelingWorkflow: three years of sharing from today.
                     return ElevdelingService.CreateAnmodningOmElevdeling(afsender, afhenter,
                         cosaFormal: "101-Folkeskole",
                         version: "ABC",
                         delingstartdato: DateTime.Today,
-                        delingslutdato: DateTime.Today.AddYears(3));
+                        delingslutdato: DateTime.Today.AddYears(3),
+                        cprNummer: "0101010101");
 
-                case SubbeskedtypeEnum.Elevflytning:
+                case SubbeskedtypeEnum.Anmodningomelevflytning:
                     return ElevflytningService.CreateAnmodningOmElevflytning(afsender, afhenter,
                         cosaFormal: "101-Folkeskole",
                         version: "ABC",
-                        flyttedato: DateTime.Today);
+                        flyttedato: DateTime.Today,
+                        cprNummer: "0101010101");
 
                 default:
                     return null;
@@ -201,16 +194,16 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
 
             switch (subbeskedtype)
             {
-                case SubbeskedtypeEnum.Skolehjemsbooking:
+                case SubbeskedtypeEnum.AnmodningomAMUudlaan:
                     return AmuudlaanService.CreateSvarPaaAnmodningOmAmuudlaan(afsender, afhenter, "J");
 
-                case SubbeskedtypeEnum.Elevudlan:
+                case SubbeskedtypeEnum.Anmodningomelevudlån:
                     return ElevudlaanService.CreateSvarPaaAnmodningOmElevudlaan(afsender, afhenter, "J", tilbudGyldigTil);
 
-                case SubbeskedtypeEnum.Elevdeling:
+                case SubbeskedtypeEnum.Anmodningomelevdeling:
                     return ElevdelingService.CreateSvarPaaAnmodningOmElevdeling(afsender, afhenter, "J", tilbudGyldigTil);
 
-                case SubbeskedtypeEnum.Elevflytning:
+                case SubbeskedtypeEnum.Anmodningomelevflytning:
                     return ElevflytningService.CreateSvarPaaAnmodningOmElevflytning(afsender, afhenter, "J", tilbudGyldigTil);
 
                 default:
@@ -229,43 +222,41 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             string systemName,
             object beskedType)
         {
-            // "TXN-" plus the first 16 hex digits of a new GUID: 20 characters per message.
             var kuvert = new SendBeskedBeskedKuvert
             {
                 Afsender = afsender,
-                Afhenter = afhenter,
-                Transaktionsid = $"TXN-{Guid.NewGuid():N}"[..20],
+                Modtager = afhenter,
                 Kaldstidspunkt = DateTime.Now
             };
 
-            var beskedData = new BeskedData();
+            BeskedData beskedData;
             switch (beskedType)
             {
-                case Anmodningomamuudlaan x: beskedData.Item = x; break;
-                case Svarpaaanmodningomamuudlaan x: beskedData.Item = x; break;
-                case Indberetningafamuudlaan x: beskedData.Item = x; break;
-                case Svarpaaindberetningafamuudlaan x: beskedData.Item = x; break;
-                case Anmodningomelevudlan x: beskedData.Item = x; break;
-                case Svarpaaanmodningomelevudlan x: beskedData.Item = x; break;
-                case Acceptafpladsvedelevudlan x: beskedData.Item = x; break;
-                case Svarpaaacceptafpladsvedelevudlan x: beskedData.Item = x; break;
-                case Anmodningomelevdeling x: beskedData.Item = x; break;
-                case Svarpaaanmodningomelevdeling x: beskedData.Item = x; break;
-                case Acceptafpladsvedelevdeling x: beskedData.Item = x; break;
-                case Svarpaaacceptafpladsvedelevdeling x: beskedData.Item = x; break;
-                case Anmodningomelevflytning x: beskedData.Item = x; break;
-                case Svarpaaanmodningomelevflytning x: beskedData.Item = x; break;
-                case Acceptafpladsvedelevflytning x: beskedData.Item = x; break;
-                case Svarpaaacceptafpladsvedelevflytning x: beskedData.Item = x; break;
+                case Anmodningomamuudlaan x: beskedData = x; break;
+                case Svarpaaanmodningomamuudlaan x: beskedData = x; break;
+                case Indberetningafamuudlaan x: beskedData = x; break;
+                case Svarpaaindberetningafamuudlaan x: beskedData = x; break;
+                case Anmodningomelevudlan x: beskedData = x; break;
+                case Svarpaaanmodningomelevudlan x: beskedData = x; break;
+                case Acceptafpladsvedelevudlan x: beskedData = x; break;
+                case Svarpaaacceptafpladsvedelevudlan x: beskedData = x; break;
+                case Anmodningomelevdeling x: beskedData = x; break;
+                case Svarpaaanmodningomelevdeling x: beskedData = x; break;
+                case Acceptafpladsvedelevdeling x: beskedData = x; break;
+                case Svarpaaacceptafpladsvedelevdeling x: beskedData = x; break;
+                case Anmodningomelevflytning x: beskedData = x; break;
+                case Svarpaaanmodningomelevflytning x: beskedData = x; break;
+                case Acceptafpladsvedelevflytning x: beskedData = x; break;
+                case Svarpaaacceptafpladsvedelevflytning x: beskedData = x; break;
                 default:
                     throw new ArgumentException($"Unknown message type: {beskedType.GetType().Name}");
             }
 
-            return SendAsync(client, kuvert, beskedData);
+            return SendBesked(client, kuvert, beskedData);
         }
 
         /// <summary>
-        /// Sends the request and returns the reply body, which the caller checks for FejlKode "00".
+        /// Sends the request and returns the reply body, which the caller checks for FejlKode "EDUP-00".
         /// </summary>
         private static async Task<SendBeskedSvar1> SendAsync(
             EDUP_V10_PortTypeClient client,
@@ -274,15 +265,23 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
         {
             var request = new SendBesked
             {
-                SendBeskedRequest = new SendBeskedSvar
+                Identifier = new Identifier
                 {
-                    BeskedKuvert = kuvert,
-                    BeskedData = beskedData
+                    // Each message gets a new 20-character SystemTransactionID: "TXN-" plus 16 hex digits.
+                    SystemTransactionID = $"TXN-{Guid.NewGuid():N}"[..20]
+                },
+                Message = new SendBeskedMessage
+                {
+                    SendBesked = new SendBesked1
+                    {
+                        BeskedKuvert = kuvert,
+                        BeskedData = beskedData
+                    }
                 }
             };
 
             var response = await client.SendBeskedAsync(request);
-            return response.SendBeskedResponse;
+            return response.SendBeskedSvar.Message.SendBeskedSvar;
         }
     }
 }

@@ -26,6 +26,12 @@ namespace NORVANOR.Client.Demo.NET8.Services
             string cprNummer = null,
             string valideretCPR = null)
         {
+            // Either valideretCPR or cprNummer is required
+            if (string.IsNullOrEmpty(valideretCPR) && string.IsNullOrEmpty(cprNummer))
+            {
+                throw new ArgumentException("Either valideretCPR or cprNummer must be provided");
+            }
+
             // Every optional field stays null unless given; the start and end dates are taken as
             // passed, with no check that the start comes before the end.
             var request = new Anmodningomelevdeling

@@ -23,6 +23,12 @@ namespace NORVANOR.Client.Demo.NET8.Services
             string cprNummer = null,
             string valideretCPR = null)
         {
+            // Either valideretCPR or cprNummer is required
+            if (string.IsNullOrEmpty(valideretCPR) && string.IsNullOrEmpty(cprNummer))
+            {
+                throw new ArgumentException("Either valideretCPR or cprNummer must be provided");
+            }
+
             // Optional fields stay null when not given; the move date is taken as passed.
             var request = new Anmodningomelevflytning
             {

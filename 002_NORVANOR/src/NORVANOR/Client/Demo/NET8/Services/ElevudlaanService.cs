@@ -24,6 +24,12 @@ namespace NORVANOR.Client.Demo.NET8.Services
             string cprNummer = null,
             string valideretCPR = null)
         {
+            // Either valideretCPR or cprNummer is required
+            if (string.IsNullOrEmpty(valideretCPR) && string.IsNullOrEmpty(cprNummer))
+            {
+                throw new ArgumentException("Either valideretCPR or cprNummer must be provided");
+            }
+
             // Optional fields stay null unless given; the loan dates are not checked against each
             // other.
             return new Anmodningomelevudlan

@@ -7,7 +7,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows;
 /// Drives one case through eight messages between institutions A00278 and 961851. The odd steps go
 /// from A00278 and the even steps are the replies from 961851.
 /// </summary>
-public static class ElevdelingWorkflow
+public static partial class ElevdelingWorkflow
 {
     /// <summary>
     /// Only step 1 can halt the run. From step 2 on, every reply is printed and the next step is
@@ -24,19 +24,13 @@ public static class ElevdelingWorkflow
         // This value is the message's own AfsenderGUID, and the reply in step 2 points back to it.
         var anmodningGUID = Guid.NewGuid().ToString("N").ToUpper();
         var anmodningData = ElevdelingService.CreateAnmodningOmElevdeling(
-            afsenderInstitutionsNummer: "A00278",
-            modtagerInstitutionsNummer: "961851",
-            ansoegningOmOptagelsePaaUUVUUEPLID: "1234",
-            aarAnsoegningOmOptagelse: "2024",
-            elevStartdatoForeslaaet: DateTime.Now.AddDays(30),
-            elevSlutdatoForeslaaet: DateTime.Now.AddDays(90),
-            skriftligBegrundelse: null,
-            specielleForhold: null,
-            anbefaletTransportMiddel: null,
-            tidligereBegrundelseFraFagligVisitator: null,
-            tidligereBegrundelseFraKommunalSagsbehandler: null,
-            cpr: "0101010101",
-            cvr: null);
+            elevafgivendeInstitution: "A00278",
+            elevmodtagendeInstitution: "961851",
+            cosaFormal: "1234",
+            version: "2024",
+            delingstartdato: DateTime.Now.AddDays(30),
+            delingslutdato: DateTime.Now.AddDays(90),
+            cprNummer: "0101010101");
 
         var anmodningKuvert = CreateKuvert(
             "A00278",
@@ -75,10 +69,9 @@ public static class ElevdelingWorkflow
         Console.WriteLine("2. Sender: Svar på anmodning om elevdeling");
         var svarAnmodningGUID = Guid.NewGuid().ToString("N").ToUpper();
         var svarAnmodningData = ElevdelingService.CreateSvarPaaAnmodningOmElevdeling(
-            afsenderInstitutionsNummer: "A00278",
-            modtagerInstitutionsNummer: "961851",
-            ansoegningHarAccept: "J",
-            accepteretUndervisningsStart: null);
+            elevafgivendeInstitution: "A00278",
+            elevmodtagendeInstitution: "961851",
+            svarAnmodning: "J");
 
         // A reply passes the GUID of the message it answers as ReferenceGUID. The forward messages
         // in steps 3, 5 and 7 pass only the case id.
@@ -101,9 +94,9 @@ public static class ElevdelingWorkflow
         Console.WriteLine("3. Sender: Accept af plads ved elevdeling");
         var acceptGUID = Guid.NewGuid().ToString("N").ToUpper();
         var acceptData = ElevdelingService.CreateAcceptAfPladsVedElevdeling(
-            afsenderInstitutionsNummer: "A00278",
-            modtagerInstitutionsNummer: "961851",
-            elevHarTakketJaTilTilbud: "J");
+            elevafgivendeInstitution: "A00278",
+            elevmodtagendeInstitution: "961851",
+            acceptAfPlads: "J");
 
         // Acceptance comes from the requesting side again, so sender and receiver return to their
         // step 1 order.
@@ -125,8 +118,8 @@ public static class ElevdelingWorkflow
         Console.WriteLine("4. Sender: Svar på accept af plads ved elevdeling");
         var svarAcceptGUID = Guid.NewGuid().ToString("N").ToUpper();
         var svarAcceptData = ElevdelingService.CreateSvarPaaAcceptAfPladsVedElevdeling(
-            afsenderInstitutionsNummer: "A00278",
-            modtagerInstitutionsNummer: "961851");
+            elevafgivendeInstitution: "A00278",
+            elevmodtagendeInstitution: "961851");
 
         var svarAcceptKuvert = CreateKuvert(
             "961851", // Afsender ændres til modtager
@@ -147,9 +140,9 @@ public static class ElevdelingWorkflow
         Console.WriteLine("5. Sender: Elevdata ved elevdeling");
         var elevdataGUID = Guid.NewGuid().ToString("N").ToUpper();
         var elevdataData = ElevdelingService.CreateElevdataVedElevdeling(
-            afsenderInstitutionsNummer: "A00278",
-            modtagerInstitutionsNummer: "961851",
-            cpr: "0101010101");
+            elevafgivendeInstitution: "A00278",
+            elevmodtagendeInstitution: "961851",
+            cprNummer: "0101010101");
 
         var elevdataKuvert = CreateKuvert(
             "A00278",
@@ -169,8 +162,8 @@ public static class ElevdelingWorkflow
         Console.WriteLine("6. Sender: Svar på elevdata ved elevdeling");
         var svarElevdataGUID = Guid.NewGuid().ToString("N").ToUpper();
         var svarElevdataData = ElevdelingService.CreateSvarPaaElevdataVedElevdeling(
-            afsenderInstitutionsNummer: "A00278",
-            modtagerInstitutionsNummer: "961851");
+            elevafgivendeInstitution: "A00278",
+            elevmodtagendeInstitution: "961851");
 
         var svarElevdataKuvert = CreateKuvert(
             "961851", // Afsender ændres til modtager
@@ -191,9 +184,9 @@ public static class ElevdelingWorkflow
         Console.WriteLine("7. Sender: Resultater ved elevdeling");
         var resultaterGUID = Guid.NewGuid().ToString("N").ToUpper();
         var resultaterData = ElevdelingService.CreateResultaterVedElevdeling(
-            afsenderInstitutionsNummer: "A00278",
-            modtagerInstitutionsNummer: "961851",
-            cpr: "0101010101");
+            elevafgivendeInstitution: "A00278",
+            elevmodtagendeInstitution: "961851",
+            cprNummer: "0101010101");
 
         var resultaterKuvert = CreateKuvert(
             "A00278",
@@ -213,8 +206,8 @@ public static class ElevdelingWorkflow
         Console.WriteLine("8. Sender: Svar på resultater ved elevdeling");
         var svarResultaterGUID = Guid.NewGuid().ToString("N").ToUpper();
         var svarResultaterData = ElevdelingService.CreateSvarPaaResultaterVedElevdeling(
-            afsenderInstitutionsNummer: "A00278",
-            modtagerInstitutionsNummer: "961851");
+            elevafgivendeInstitution: "A00278",
+            elevmodtagendeInstitution: "961851");
 
         var svarResultaterKuvert = CreateKuvert(
             "961851", // Afsender ændres til modtager

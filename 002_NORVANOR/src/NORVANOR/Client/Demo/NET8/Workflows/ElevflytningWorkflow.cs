@@ -9,7 +9,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows;
 /// Workflow for elevflytning (student transfer) between schools.
 /// Demonstrates the complete flow of besked (messages) for student transfer processes.
 /// </summary>
-public static class ElevflytningWorkflow
+public static partial class ElevflytningWorkflow
 {
     /// <summary>
     /// Runs the eight transfer messages in a fixed order under one case number. Only the first

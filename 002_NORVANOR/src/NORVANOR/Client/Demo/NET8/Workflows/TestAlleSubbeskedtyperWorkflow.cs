@@ -8,7 +8,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows;
 /// time. Within a group it carries the case id and reference GUIDs from earlier successful answers
 /// to later messages, then prints success, failure and skipped counts.
 /// </summary>
-public static class TestAlleSubbeskedtyperWorkflow
+public static partial class TestAlleSubbeskedtyperWorkflow
 {
     /// <summary>
     /// Alle 43 subbeskedtyper fordelt på 6 beskedtyper
@@ -71,11 +71,18 @@ public static class TestAlleSubbeskedtyperWorkflow
         new("Amuudlaan", SubbeskedtypeEnum.SvarpåindberetningafAMUudlaan, BeskedtypeEnum.Amuudlaan),
     };
 
+    /// <summary>
+    /// Pairs a display name with the two enum values that choose the message factories.
+    /// </summary>
     private class SubbeskedtypeInfo
     {
-        public string BeskedtypeName { get; }
-        public SubbeskedtypeEnum SubbeskedtypeEnum { get; }
-        public BeskedtypeEnum BeskedtypeEnum { get; }
+        public string BeskedtypeName { get; init; }
+        public SubbeskedtypeEnum SubbeskedtypeEnum { get; init; }
+        public BeskedtypeEnum BeskedtypeEnum { get; init; }
+
+        public SubbeskedtypeInfo()
+        {
+        }
 
         public SubbeskedtypeInfo(string beskedtypeName, SubbeskedtypeEnum subbeskedtypeEnum, BeskedtypeEnum beskedtypeEnum)
         {
@@ -506,7 +513,7 @@ public static class TestAlleSubbeskedtyperWorkflow
 
     /// <summary>
     /// Builds the payload for each Elevflytning subtype. The request uses a moving date 30 days
-    /// after now in local time. Replies and acceptances pass godkendt "J".
+    /// after now in local time. Replies and acceptances pass the answer "J".
     /// </summary>
     private static BeskedData? GenerateElevflytningBeskedData(SubbeskedtypeEnum subbeskedtype, string afsender, string modtager, string cprNummer)
     {
@@ -514,44 +521,44 @@ public static class TestAlleSubbeskedtyperWorkflow
         {
             // Anmodninger
             SubbeskedtypeEnum.Anmodningomelevflytning => ElevflytningService.CreateAnmodningOmElevflytning(
-                afsender: afsender, modtager: modtager, sagsnummer: "1234", sagsaar: "2024",
-                datoForFlytning: DateTime.Now.AddDays(30), cprNummer: cprNummer),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, cosaFormal: "1234", version: "2024",
+                flyttedato: DateTime.Now.AddDays(30), cprNummer: cprNummer),
 
             // Svar på anmodning
             SubbeskedtypeEnum.Svarpåanmodningomelevflytning => ElevflytningService.CreateSvarPaaAnmodningOmElevflytning(
-                afsender: afsender, modtager: modtager, godkendt: "J"),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, svarAnmodning: "J"),
 
             // Annullering
             SubbeskedtypeEnum.Annulleringafelevflytning => ElevflytningService.CreateAnnulleringAfElevflytning(
-                afsender: afsender, modtager: modtager),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
             // Svar på annullering
             SubbeskedtypeEnum.Svarpåannulleringafelevflytning => ElevflytningService.CreateSvarPaaAnnulleringAfElevflytning(
-                afsender: afsender, modtager: modtager, godkendt: "J"),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, svarAnnullering: "J"),
 
             // Accept af plads
             SubbeskedtypeEnum.Acceptafpladsvedelevflytning => ElevflytningService.CreateAcceptAfPladsVedElevflytning(
-                afsender: afsender, modtager: modtager, godkendt: "J"),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, acceptAfPlads: "J"),
 
             // Svar på accept
             SubbeskedtypeEnum.Svarpåacceptafpladsvedelevflytning => ElevflytningService.CreateSvarPaaAcceptAfPladsVedElevflytning(
-                afsender: afsender, modtager: modtager),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
             // Elevdata
             SubbeskedtypeEnum.Elevdatavedelevflytning => ElevflytningService.CreateElevdataVedElevflytning(
-                afsender: afsender, modtager: modtager, cprNummer: cprNummer),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, cprNummer: cprNummer),
 
             // Svar på elevdata
             SubbeskedtypeEnum.Svarpåelevdatavedelevflytning => ElevflytningService.CreateSvarPaaElevdataVedElevflytning(
-                afsender: afsender, modtager: modtager),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
             // Resultater
             SubbeskedtypeEnum.Resultatervedelevflytning => ElevflytningService.CreateResultaterVedElevflytning(
-                afsender: afsender, modtager: modtager, cprNummer: cprNummer),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, cprNummer: cprNummer),
 
             // Svar på resultater
             SubbeskedtypeEnum.Svarpåresultatervedelevflytning => ElevflytningService.CreateSvarPaaResultaterVedElevflytning(
-                afsender: afsender, modtager: modtager),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
             _ => null // Alle elevflytning subbeskedtyper er nu implementeret
         };
@@ -567,45 +574,45 @@ public static class TestAlleSubbeskedtyperWorkflow
         {
             // Anmodninger
             SubbeskedtypeEnum.Anmodningomelevdeling => ElevdelingService.CreateAnmodningOmElevdeling(
-                afsender: afsender, modtager: modtager, sagsnummer: "1234", sagsaar: "2024",
-                datoForDeling: DateTime.Now.AddDays(30), slutdatoForDeling: DateTime.Now.AddDays(90),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, cosaFormal: "1234", version: "2024",
+                delingstartdato: DateTime.Now.AddDays(30), delingslutdato: DateTime.Now.AddDays(90),
                 cprNummer: cprNummer),
 
             // Svar på anmodning
             SubbeskedtypeEnum.Svarpåanmodningomelevdeling => ElevdelingService.CreateSvarPaaAnmodningOmElevdeling(
-                afsender: afsender, modtager: modtager, godkendt: "J"),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, svarAnmodning: "J"),
 
             // Annullering
             SubbeskedtypeEnum.Annulleringafelevdeling => ElevdelingService.CreateAnnulleringAfElevdeling(
-                afsender: afsender, modtager: modtager),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
             // Svar på annullering
             SubbeskedtypeEnum.Svarpåannulleringafelevdeling => ElevdelingService.CreateSvarPaaAnnulleringAfElevdeling(
-                afsender: afsender, modtager: modtager, godkendt: "J"),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, svarAnnullering: "J"),
 
             // Accept af plads
             SubbeskedtypeEnum.Acceptafpladsvedelevdeling => ElevdelingService.CreateAcceptAfPladsVedElevdeling(
-                afsender: afsender, modtager: modtager, godkendt: "J"),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, acceptAfPlads: "J"),
 
             // Svar på accept
             SubbeskedtypeEnum.Svarpåacceptafpladsvedelevdeling => ElevdelingService.CreateSvarPaaAcceptAfPladsVedElevdeling(
-                afsender: afsender, modtager: modtager),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
             // Elevdata
             SubbeskedtypeEnum.Elevdatavedelevdeling => ElevdelingService.CreateElevdataVedElevdeling(
-                afsender: afsender, modtager: modtager, cprNummer: cprNummer),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, cprNummer: cprNummer),
 
             // Svar på elevdata
             SubbeskedtypeEnum.Svarpåelevdatavedelevdeling => ElevdelingService.CreateSvarPaaElevdataVedElevdeling(
-                afsender: afsender, modtager: modtager),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
             // Resultater
             SubbeskedtypeEnum.Resultatervedelevdeling => ElevdelingService.CreateResultaterVedElevdeling(
-                afsender: afsender, modtager: modtager, cprNummer: cprNummer),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, cprNummer: cprNummer),
 
             // Svar på resultater
             SubbeskedtypeEnum.Svarpåresultatervedelevdeling => ElevdelingService.CreateSvarPaaResultaterVedElevdeling(
-                afsender: afsender, modtager: modtager),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
             _ => null // Alle elevdeling subbeskedtyper er nu implementeret
         };
@@ -621,45 +628,45 @@ public static class TestAlleSubbeskedtyperWorkflow
         {
             // Anmodninger
             SubbeskedtypeEnum.Anmodningomelevudlån => ElevudlaanService.CreateAnmodningOmElevudlaan(
-                afsender: afsender, modtager: modtager, sagsnummer: "1234", sagsaar: "2024",
-                datoForUdlån: DateTime.Now.AddDays(30), slutdatoForUdlån: DateTime.Now.AddDays(90),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, cosaFormal: "1234", version: "2024",
+                udlansstartdato: DateTime.Now.AddDays(30), udlansslutdato: DateTime.Now.AddDays(90),
                 cprNummer: cprNummer),
 
             // Svar på anmodning
             SubbeskedtypeEnum.Svarpåanmodningomelevudlån => ElevudlaanService.CreateSvarPaaAnmodningOmElevudlaan(
-                afsender: afsender, modtager: modtager, godkendt: "J"),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, svarAnmodning: "J"),
 
             // Annullering
             SubbeskedtypeEnum.Annulleringafelevudlån => ElevudlaanService.CreateAnnulleringAfElevudlaan(
-                afsender: afsender, modtager: modtager),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
             // Svar på annullering
             SubbeskedtypeEnum.Svarpåannulleringafelevudlån => ElevudlaanService.CreateSvarPaaAnnulleringAfElevudlaan(
-                afsender: afsender, modtager: modtager, godkendt: "J"),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, svarAnnullering: "J"),
 
             // Accept af plads
             SubbeskedtypeEnum.Acceptafpladsvedelevudlån => ElevudlaanService.CreateAcceptAfPladsVedElevudlaan(
-                afsender: afsender, modtager: modtager, godkendt: "J"),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, acceptAfPlads: "J"),
 
             // Svar på accept
             SubbeskedtypeEnum.Svarpåacceptafpladsvedelevudlån => ElevudlaanService.CreateSvarPaaAcceptAfPladsVedElevudlaan(
-                afsender: afsender, modtager: modtager),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
             // Elevdata
             SubbeskedtypeEnum.Elevdatavedelevudlån => ElevudlaanService.CreateElevdataVedElevudlaan(
-                afsender: afsender, modtager: modtager, cprNummer: cprNummer),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, cprNummer: cprNummer),
 
             // Svar på elevdata
             SubbeskedtypeEnum.Svarpåelevdatavedelevudlån => ElevudlaanService.CreateSvarPaaElevdataVedElevudlaan(
-                afsender: afsender, modtager: modtager),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
             // Resultater
             SubbeskedtypeEnum.Resultatervedelevudlån => ElevudlaanService.CreateResultaterVedElevudlaan(
-                afsender: afsender, modtager: modtager, cprNummer: cprNummer),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, cprNummer: cprNummer),
 
             // Svar på resultater
             SubbeskedtypeEnum.Svarpåresultatervedelevudlån => ElevudlaanService.CreateSvarPaaResultaterVedElevudlaan(
-                afsender: afsender, modtager: modtager),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
             _ => null // Alle elevudlån subbeskedtyper er nu implementeret
         };
@@ -675,46 +682,45 @@ public static class TestAlleSubbeskedtyperWorkflow
         {
             // Anmodning om skolehjemsbooking
             SubbeskedtypeEnum.Anmodningomskolehjemsbooking => SkolehjemsbookingService.CreateAnmodningOmSkolehjemsbooking(
-                afsender: afsender, modtager: modtager,
-                datoForSkolehjemsbooking: DateTime.Now.AddDays(30),
-                slutdatoForSkolehjemsbooking: DateTime.Now.AddDays(90),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager,
+                periodestartdato: DateTime.Now.AddDays(30),
+                periodeslutdato: DateTime.Now.AddDays(90),
                 koen: AnmodningomskolehjemsbookingKoen.M),
 
             // Svar på anmodning
             SubbeskedtypeEnum.Svarpåanmodningomskolehjemsbooking => SkolehjemsbookingService.CreateSvarPaaAnmodningOmSkolehjemsbooking(
-                afsender: afsender, modtager: modtager, godkendt: "J"),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, svarAnmodning: "J"),
 
             // Annullering
             SubbeskedtypeEnum.Annulleringafskolehjemsbooking => SkolehjemsbookingService.CreateAnnulleringAfSkolehjemsbooking(
-                afsender: afsender, modtager: modtager),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
             // Svar på annullering
             SubbeskedtypeEnum.Svarpåannulleringafskolehjemsbooking => SkolehjemsbookingService.CreateSvarPaaAnnulleringAfSkolehjemsbooking(
-                afsender: afsender, modtager: modtager, godkendt: "J"),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, svarAnnullering: "J"),
 
             // Accept af plads
             SubbeskedtypeEnum.Acceptafpladsvedskolehjemsbooking => SkolehjemsbookingService.CreateAcceptAfPladsVedSkolehjemsbooking(
-                afsender: afsender, modtager: modtager, godkendt: "J"),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, acceptAfPlads: "J"),
 
             // Svar på accept
             SubbeskedtypeEnum.Svarpåacceptafpladsvedskolehjemsbooking => SkolehjemsbookingService.CreateSvarPaaAcceptAfPladsVedSkolehjemsbooking(
-                afsender: afsender, modtager: modtager),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
             // Elevdata
             SubbeskedtypeEnum.Elevdatavedskolehjemsbooking => SkolehjemsbookingService.CreateElevdataVedSkolehjemsbooking(
-                afsender: afsender, modtager: modtager, cprNummer: cprNummer),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager, cprNummer: cprNummer),
 
             // Svar på elevdata
             SubbeskedtypeEnum.Svarpåelevdatavedskolehjemsbooking => SkolehjemsbookingService.CreateSvarPaaElevdataVedSkolehjemsbooking(
-                afsender: afsender, modtager: modtager),
+                elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
             _ => null // Alle skolehjemsbooking subbeskedtyper er nu implementeret
         };
     }
 
     /// <summary>
-    /// Builds the payload for each Amuudlaan subtype. No CPR number is passed here, and the request
-    /// is sent with both loan dates null.
+    /// Builds the payload for each Amuudlaan subtype. No CPR number is passed here.
     /// </summary>
     private static BeskedData? GenerateAmuudlaanBeskedData(SubbeskedtypeEnum subbeskedtype, string afsender, string modtager)
     {
@@ -722,20 +728,19 @@ public static class TestAlleSubbeskedtyperWorkflow
         {
             // Anmodning om AMUudlaan
             SubbeskedtypeEnum.AnmodningomAMUudlaan => AmuudlaanService.CreateAnmodningOmAmuudlaan(
-                afsender: afsender, modtager: modtager,
-                datoForUdlån: null, slutdatoForUdlån: null),
+                afholdendeSkole: afsender, godkendteSkole: modtager),
 
             // Svar på anmodning
             SubbeskedtypeEnum.SvarpåanmodningomAMUudlaan => AmuudlaanService.CreateSvarPaaAnmodningOmAmuudlaan(
-                afsender: afsender, modtager: modtager, godkendt: "J"),
+                afholdendeSkole: afsender, godkendteSkole: modtager, svarAnmodning: "J"),
 
             // Indberetning
             SubbeskedtypeEnum.IndberetningafAMUudlaan => AmuudlaanService.CreateIndberetningAfAmuudlaan(
-                afsender: afsender, modtager: modtager),
+                afholdendeSkole: afsender, godkendteSkole: modtager),
 
             // Svar på indberetning
             SubbeskedtypeEnum.SvarpåindberetningafAMUudlaan => AmuudlaanService.CreateSvarPaaIndberetningAfAmuudlaan(
-                afsender: afsender, modtager: modtager, "J"),
+                afholdendeSkole: afsender, godkendteSkole: modtager, "J"),
 
             _ => null // Alle amuudlaan subbeskedtyper er nu implementeret
         };
