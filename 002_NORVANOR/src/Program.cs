@@ -72,13 +72,13 @@ internal class Program
                         await NORVANOR.Client.Demo.NET8.Workflows.ElevflytningWorkflow.Run(client);
                         break;
                     case "3":
-                        Console.WriteLine("Elevudlån er endnu ikke implementeret.");
+                        await NORVANOR.Client.Demo.NET8.Workflows.ElevudlaanWorkflow.Run(client, "813402", "282159");
                         break;
                     case "4":
                         await NORVANOR.Client.Demo.NET8.Workflows.ElevdelingWorkflow.Run(client);
                         break;
                     case "5":
-                        Console.WriteLine("Skolehjemsbooking er endnu ikke implementeret.");
+                        await NORVANOR.Client.Demo.NET8.Workflows.SkolehjemsbookingWorkflow.Run(client, "813402", "282159");
                         break;
                     case "6":
                         await NORVANOR.Client.Demo.NET8.Workflows.TestAlleSubbeskedtyperWorkflow.Run(client);
