@@ -5,7 +5,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
 {
     /// <summary>
     /// Runs the four-step boarding-school booking exchange. The messages come from
-    /// AmuudlaanService, whose Type is "050-Skolehjemsbooking".
+    /// AmuudlaanService.
     /// </summary>
     public static class SkolehjemsbookingWorkflow
     {
