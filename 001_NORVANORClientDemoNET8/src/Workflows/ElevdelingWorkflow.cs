@@ -74,33 +74,15 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
         }
 
         /// <summary>
-        /// Builds the request from the envelope and body, awaits the call, and returns the reply
-        /// body.
+        /// Hands the envelope and body on to SendBesked, which builds the request and returns the
+        /// reply body.
         /// </summary>
-        private static async Task<SendBeskedSvar1> SendAsync(
+        private static Task<SendBeskedSvar1> SendAsync(
             EDUP_V10_PortTypeClient client,
             SendBeskedBeskedKuvert kuvert,
             BeskedData beskedData)
         {
-            var request = new SendBesked
-            {
-                Identifier = new Identifier
-                {
-                    // Each message gets a new 20-character SystemTransactionID: "TXN-" plus 16 hex digits.
-                    SystemTransactionID = $"TXN-{Guid.NewGuid():N}"[..20]
-                },
-                Message = new SendBeskedMessage
-                {
-                    SendBesked = new SendBesked1
-                    {
-                        BeskedKuvert = kuvert,
-                        BeskedData = beskedData
-                    }
-                }
-            };
-
-            var response = await client.SendBeskedAsync(request);
-            return response.SendBeskedSvar.Message.SendBeskedSvar;
+            return SendBesked(client, kuvert, beskedData);
         }
     }
 }

@@ -119,35 +119,17 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
         }
 
         /// <summary>
-        /// Builds and sends the request and returns the reply body. systemName and transactionId
-        /// become the request's Identifier.
+        /// Hands on to SendBesked, where systemName and transactionId become the request's
+        /// Identifier, and returns the reply body.
         /// </summary>
-        private static async Task<SendBeskedSvar1> SendAsync(
+        private static Task<SendBeskedSvar1> SendAsync(
             EDUP_V10_PortTypeClient client,
             SendBeskedBeskedKuvert kuvert,
             BeskedData beskedData,
             string systemName,
             string transactionId)
         {
-            var request = new SendBesked
-            {
-                Identifier = new Identifier
-                {
-                    SystemName = systemName,
-                    SystemTransactionID = transactionId
-                },
-                Message = new SendBeskedMessage
-                {
-                    SendBesked = new SendBesked1
-                    {
-                        BeskedKuvert = kuvert,
-                        BeskedData = beskedData
-                    }
-                }
-            };
-
-            var response = await client.SendBeskedAsync(request);
-            return response.SendBeskedSvar.Message.SendBeskedSvar;
+            return SendBesked(client, kuvert, beskedData, systemName, transactionId);
         }
     }
 }
