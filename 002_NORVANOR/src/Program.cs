@@ -61,7 +61,10 @@ internal class Program
                 // credentials once the channel is opened.
                 client.ClientCredentials.ClientCertificate.Certificate = certifikat;
                 
-                await client.OpenAsync();
+                // The exit choice needs no connection, so a channel that cannot open does not
+                // keep the user in the menu.
+                if (choice != "0")
+                    await client.OpenAsync();
 
                 switch (choice)
                 {

@@ -1,3 +1,4 @@
+using System.Reflection;
 using EdupService;
 using NORVANOR.Client.Demo.NET8.Services;
 using ServiceReference1;
@@ -15,6 +16,30 @@ public class ExchangeTests
         var output = await TestExchange.CaptureConsoleAsync(() => Program.RunPingAsync(client));
 
         Assert.Contains("Ping Result: OK", output);
+    }
+
+    [Fact]
+    public async Task Menu_0_ends_the_program_when_the_connection_cannot_open()
+    {
+        await using var standIn = await EdupStandIn.StartAsync(0);
+        Environment.SetEnvironmentVariable("NORVANOR_SERVICE_URL", standIn.ServiceUrl.Replace("https:", "http:"));
+        Environment.SetEnvironmentVariable("NORVANOR_CERT_THUMBPRINT", standIn.ClientThumbprint);
+        var input = Console.In;
+        Console.SetIn(new StringReader("0\n"));
+        try
+        {
+            var main = typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            var output = await TestExchange.CaptureConsoleAsync(() => (Task)main.Invoke(null, new object[] { Array.Empty<string>() }));
+
+            Assert.Contains("Afslutter...", output);
+            Assert.DoesNotContain("FEJL", output);
+        }
+        finally
+        {
+            Console.SetIn(input);
+            Environment.SetEnvironmentVariable("NORVANOR_SERVICE_URL", null);
+            Environment.SetEnvironmentVariable("NORVANOR_CERT_THUMBPRINT", null);
+        }
     }
 
     [Fact]
@@ -37,13 +62,7 @@ public class ExchangeTests
             Subbeskedtype = new SvarPaAnmodningomelevflytningSubbeskedtype { Value = SubbeskedtypeEnum.Svarpåanmodningomelevflytning }
         }));
 
-        var fetched = (await client.AfhentBeskedAsync(new AfhentBesked
-        {
-            Message = new AfhentBeskedMessage
-            {
-                AfhentBesked = new AfhentBesked1 { BeskedKuvert = new AfhentBeskedType { Afhenter = "222222", EDUPID = sent.EDUPID } }
-            }
-        })).AfhentBeskedSvar.Message.AfhentBeskedSvar;
+        var fetched = await TestExchange.AfhentBeskedAsync(client, "222222", sent.EDUPID);
         Assert.Equal("EDUP-00", fetched.FejlKode);
         var request = Assert.IsType<Anmodningomelevflytning>(fetched.Besked.BeskedData);
         Assert.Equal(("0101010101", new DateTime(2026, 2, 21)), (request.ElevensCPRnummer, request.Flyttedato));

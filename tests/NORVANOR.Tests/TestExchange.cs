@@ -45,4 +45,16 @@ internal static class TestExchange
         });
         return response.HentListeSvar.Message.HentListeSvar.BeskedListe ?? Array.Empty<Besked>();
     }
+
+    public static async Task<AfhentBeskedSvar1> AfhentBeskedAsync(EDUP_V10_PortTypeClient client, string afhenter, string edupId)
+    {
+        var response = await client.AfhentBeskedAsync(new AfhentBesked
+        {
+            Message = new AfhentBeskedMessage
+            {
+                AfhentBesked = new AfhentBesked1 { BeskedKuvert = new AfhentBeskedType { Afhenter = afhenter, EDUPID = edupId } }
+            }
+        });
+        return response.AfhentBeskedSvar.Message.AfhentBeskedSvar;
+    }
 }

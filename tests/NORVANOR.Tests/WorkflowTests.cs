@@ -89,7 +89,8 @@ public class WorkflowTests
 
     /// <summary>
     /// Runs the workflow and returns its output with how many messages each of the two schools
-    /// can list as Modtager.
+    /// can list as Modtager. Every family message, answers included, must name the two schools in
+    /// the roles of the request: afsender first, modtager second.
     /// </summary>
     private static async Task<(string Output, (int, int) Modtaget)> RunAsync(
         Func<EDUP_V10_PortTypeClient, Task> workflow, string modtager, string afsender)
@@ -101,8 +102,24 @@ public class WorkflowTests
 
         var forModtager = await TestExchange.HentListeAsync(client, new HentListeType { Afhenter = modtager });
         var forAfsender = await TestExchange.HentListeAsync(client, new HentListeType { Afhenter = afsender });
+        foreach (var (afhenter, besked) in forModtager.Select(b => (modtager, b)).Concat(forAfsender.Select(b => (afsender, b))))
+        {
+            var data = (await TestExchange.AfhentBeskedAsync(client, afhenter, besked.EDUPID)).Besked.BeskedData;
+            if (data is not Test)
+                Assert.Equal((afsender, modtager), Skoler(data));
+        }
         return (output, (forModtager.Length, forAfsender.Length));
     }
+
+    private static (string, string) Skoler(BeskedData data) => data switch
+    {
+        Amuudlaan x => (x.AfholdendeSkole, x.GodkendteSkole),
+        Elevflytning x => (x.ElevafgivendeInstitution, x.ElevmodtagendeInstitution),
+        Elevdeling x => (x.ElevafgivendeInstitution, x.ElevmodtagendeInstitution),
+        Elevudlan x => (x.ElevafgivendeInstitution, x.ElevmodtagendeInstitution),
+        Skolehjemsbooking x => (x.ElevafgivendeInstitution, x.ElevmodtagendeInstitution),
+        _ => throw new ArgumentException(data.GetType().Name)
+    };
 
     private static int Count(string output, string text) => output.Split(text).Length - 1;
 }

@@ -38,7 +38,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             Console.WriteLine("  [2/4] Sender svar på anmodning (godkender)...");
             // "J" is passed as the answer to the request. The offer stays valid for one month from
             // today.
-            var svarPaaAnmodning = ElevflytningService.CreateSvarPaaAnmodningOmElevflytning(afsender2, afsender1, "J",
+            var svarPaaAnmodning = ElevflytningService.CreateSvarPaaAnmodningOmElevflytning(afsender1, afsender2, "J",
                 tilbudGyldigTilOgMed: DateTime.Today.AddMonths(1));
 
             // The answer travels the other way, from afsender2 back to afsender1.
@@ -64,7 +64,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             // 4. Svar på accept af plads
             Console.WriteLine("  [4/4] Sender svar på accept af plads...");
             // The final reply comes from the receiving side.
-            var svarPaaAccept = ElevflytningService.CreateSvarPaaAcceptAfPladsVedElevflytning(afsender2, afsender1);
+            var svarPaaAccept = ElevflytningService.CreateSvarPaaAcceptAfPladsVedElevflytning(afsender1, afsender2);
 
             svar = await SendMessageAsync(client, afsender2, afsender1, "svarpaaacceptafpladsvedelevflytning", svarPaaAccept);
             if (svar?.FejlKode != "EDUP-00")

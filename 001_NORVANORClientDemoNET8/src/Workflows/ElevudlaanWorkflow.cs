@@ -37,7 +37,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             // 2. Svar på anmodning
             Console.WriteLine("  [2/4] Sender svar på anmodning (godkender)...");
             // Approves the request with "J", with the offer valid for one month.
-            var svarPaaAnmodning = ElevudlaanService.CreateSvarPaaAnmodningOmElevudlaan(afsender2, afsender1, "J",
+            var svarPaaAnmodning = ElevudlaanService.CreateSvarPaaAnmodningOmElevudlaan(afsender1, afsender2, "J",
                 tilbudGyldigTilOgMed: DateTime.Today.AddMonths(1));
 
             // The reply goes from afsender2 to afsender1.
@@ -63,7 +63,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             // 4. Svar på accept af plads
             Console.WriteLine("  [4/4] Sender svar på accept af plads...");
             // The receiving side confirms the acceptance.
-            var svarPaaAccept = ElevudlaanService.CreateSvarPaaAcceptAfPladsVedElevudlaan(afsender2, afsender1);
+            var svarPaaAccept = ElevudlaanService.CreateSvarPaaAcceptAfPladsVedElevudlaan(afsender1, afsender2);
 
             svar = await SendMessageAsync(client, afsender2, afsender1, "svarpaaacceptafpladsvedelevudlan", svarPaaAccept);
             if (svar?.FejlKode != "EDUP-00")

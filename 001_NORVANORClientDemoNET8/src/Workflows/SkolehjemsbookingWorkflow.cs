@@ -31,7 +31,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             // 2. Svar på anmodning
             Console.WriteLine("  [2/4] Sender svar på anmodning (godkender)...");
             // The receiving school approves with "J" and sends back to afsender1.
-            var svarPaaAnmodning = AmuudlaanService.CreateSvarPaaAnmodningOmAmuudlaan(afsender2, afsender1, "J");
+            var svarPaaAnmodning = AmuudlaanService.CreateSvarPaaAnmodningOmAmuudlaan(afsender1, afsender2, "J");
             svar = await SendMessageAsync(client, afsender2, afsender1, svarPaaAnmodning);
             if (svar?.FejlKode != "EDUP-00")
             {
@@ -53,7 +53,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             // 4. Svar på indberetning
             Console.WriteLine("  [4/4] Sender svar på indberetning...");
             // The report is confirmed with the factory default, "J".
-            var svarPaaIndberetning = AmuudlaanService.CreateSvarPaaIndberetningAfAmuudlaan(afsender2, afsender1);
+            var svarPaaIndberetning = AmuudlaanService.CreateSvarPaaIndberetningAfAmuudlaan(afsender1, afsender2);
             svar = await SendMessageAsync(client, afsender2, afsender1, svarPaaIndberetning);
             if (svar?.FejlKode != "EDUP-00")
             {

@@ -73,8 +73,8 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
 
                 // 2. Svar på anmodning
                 Console.Write("    2. Svar på anmodning... ");
-                // The answer swaps the roles, so afsender2 replies to afsender1.
-                var svarPaaAnmodning = CreateSvarPaaAnmodningOmBesked(subbesked.SubbeskedtypeEnum, afsender2, afsender1);
+                // afsender2 replies to afsender1; the body keeps the two schools in the request's roles.
+                var svarPaaAnmodning = CreateSvarPaaAnmodningOmBesked(subbesked.SubbeskedtypeEnum, afsender1, afsender2);
                 svar = await SendMessageAsync(client, afsender2, afsender1, subbesked.BeskedtypeEnum.ToString(), svarPaaAnmodning);
                 if (svar?.FejlKode != "EDUP-00")
                 {
@@ -113,10 +113,10 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
                 // 4. Svar på yderligere
                 object svarPaaYderligere = subbesked.SubbeskedtypeEnum switch
                 {
-                    SubbeskedtypeEnum.AnmodningomAMUudlaan => AmuudlaanService.CreateSvarPaaIndberetningAfAmuudlaan(afsender2, afsender1),
-                    SubbeskedtypeEnum.Anmodningomelevudlån => ElevudlaanService.CreateSvarPaaAcceptAfPladsVedElevudlaan(afsender2, afsender1),
-                    SubbeskedtypeEnum.Anmodningomelevdeling => ElevdelingService.CreateSvarPaaAcceptAfPladsVedElevdeling(afsender2, afsender1),
-                    SubbeskedtypeEnum.Anmodningomelevflytning => ElevflytningService.CreateSvarPaaAcceptAfPladsVedElevflytning(afsender2, afsender1),
+                    SubbeskedtypeEnum.AnmodningomAMUudlaan => AmuudlaanService.CreateSvarPaaIndberetningAfAmuudlaan(afsender1, afsender2),
+                    SubbeskedtypeEnum.Anmodningomelevudlån => ElevudlaanService.CreateSvarPaaAcceptAfPladsVedElevudlaan(afsender1, afsender2),
+                    SubbeskedtypeEnum.Anmodningomelevdeling => ElevdelingService.CreateSvarPaaAcceptAfPladsVedElevdeling(afsender1, afsender2),
+                    SubbeskedtypeEnum.Anmodningomelevflytning => ElevflytningService.CreateSvarPaaAcceptAfPladsVedElevflytning(afsender1, afsender2),
                     _ => null
                 };
 
