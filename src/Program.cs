@@ -120,14 +120,14 @@ internal class Program
         Console.WriteLine();
     }
 
-    internal static System.Security.Cryptography.X509Certificates.X509Certificate2? LoadCertificate(string thumbprint)
+    internal static X509Certificate2? LoadCertificate(string thumbprint)
     {
         // Normalises the thumbprint so a copied value like "90 d7 16" becomes "90D716" before the
         // store search.
         thumbprint = thumbprint.Replace(" ", "").ToUpperInvariant();
 
         // Try CurrentUser first
-        var cert = LoadCertificateFromStoreLocation(thumbprint, System.Security.Cryptography.X509Certificates.StoreLocation.CurrentUser);
+        var cert = LoadCertificateFromStoreLocation(thumbprint, StoreLocation.CurrentUser);
         // CurrentUser wins, so LocalMachine is searched only when CurrentUser has no match.
         if (cert != null)
             return cert;
@@ -136,19 +136,18 @@ internal class Program
         // CertificateAuthority)
         if (!OperatingSystem.IsWindows())
             return null;
-        cert = LoadCertificateFromStoreLocation(thumbprint, System.Security.Cryptography.X509Certificates.StoreLocation.LocalMachine);
-        return cert;
+        return LoadCertificateFromStoreLocation(thumbprint, StoreLocation.LocalMachine);
     }
 
-    internal static System.Security.Cryptography.X509Certificates.X509Certificate2? LoadCertificateFromStoreLocation(string thumbprint, System.Security.Cryptography.X509Certificates.StoreLocation storeLocation)
+    internal static X509Certificate2? LoadCertificateFromStoreLocation(string thumbprint, StoreLocation storeLocation)
     {
-        using (var store = new System.Security.Cryptography.X509Certificates.X509Store(System.Security.Cryptography.X509Certificates.StoreName.My, storeLocation))
+        using (var store = new X509Store(StoreName.My, storeLocation))
         {
-            store.Open(System.Security.Cryptography.X509Certificates.OpenFlags.ReadOnly);
+            store.Open(OpenFlags.ReadOnly);
             // validOnly: false also returns expired or untrusted certificates, so the TLS
             // handshake is where such a certificate will fail.
             var certificates = store.Certificates.Find(
-                System.Security.Cryptography.X509Certificates.X509FindType.FindByThumbprint, thumbprint, validOnly: false);
+                X509FindType.FindByThumbprint, thumbprint, validOnly: false);
 
             // Takes the first match and returns null when there is none.
             return certificates.Count > 0 ? certificates[0] : null;
@@ -158,7 +157,7 @@ internal class Program
     internal static System.ServiceModel.Channels.Binding CreateBinding()
     {
         // BasicHttps with transport security and a client certificate
-        var binding = new BasicHttpsBinding(BasicHttpsSecurityMode.Transport)
+        return new BasicHttpsBinding(BasicHttpsSecurityMode.Transport)
         {
             Security =
             {
@@ -170,7 +169,5 @@ internal class Program
             MaxReceivedMessageSize = 65536000,
             MaxBufferSize = 65536000
         };
-
-        return binding;
     }
 }
