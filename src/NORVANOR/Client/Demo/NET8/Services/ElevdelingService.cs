@@ -34,7 +34,7 @@ namespace NORVANOR.Client.Demo.NET8.Services
 
             // Every optional field stays null unless given; the start and end dates are taken as
             // passed, with no check that the start comes before the end.
-            var request = new Anmodningomelevdeling
+            return new Anmodningomelevdeling
             {
                 ElevafgivendeInstitution = elevafgivendeInstitution,
                 ElevmodtagendeInstitution = elevmodtagendeInstitution,
@@ -50,9 +50,6 @@ namespace NORVANOR.Client.Demo.NET8.Services
                 ElevensCPRnummer = cprNummer,
                 ValideretCPR = valideretCPR
             };
-
-            // The request is returned without any further change.
-            return request;
         }
 
         /// <summary>
@@ -143,7 +140,9 @@ namespace NORVANOR.Client.Demo.NET8.Services
         {
             // Each call makes fresh person and student IDs: a new Guid in "N" format gives 32 hex
             // digits with no hyphens, here in upper case. Two calls therefore never share IDs.
-            var seedData = new Elevdatavedelevdeling
+            // Name, validation flags, purpose code and version are fixed sample values; only the
+            // CPR number and institution numbers come from the caller.
+            return new Elevdatavedelevdeling
             {
                 ElevafgivendeInstitution = elevafgivendeInstitution,
                 ElevmodtagendeInstitution = elevmodtagendeInstitution,
@@ -165,10 +164,6 @@ namespace NORVANOR.Client.Demo.NET8.Services
                     }
                 }
             };
-
-            // Name, validation flags, purpose code and version are fixed sample values; only the
-            // CPR number and institution numbers come from the caller.
-            return seedData;
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace NORVANOR.Client.Demo.NET8.Services
             }
 
             // Optional fields stay null when not given; the move date is taken as passed.
-            var request = new Anmodningomelevflytning
+            return new Anmodningomelevflytning
             {
                 ElevafgivendeInstitution = elevafgivendeInstitution,
                 ElevmodtagendeInstitution = elevmodtagendeInstitution,
@@ -43,9 +43,6 @@ namespace NORVANOR.Client.Demo.NET8.Services
                 ElevensCPRnummer = cprNummer,
                 ValideretCPR = valideretCPR
             };
-
-            // The request is returned without any further change.
-            return request;
         }
 
         /// <summary>
@@ -132,7 +129,8 @@ namespace NORVANOR.Client.Demo.NET8.Services
         {
             // Person and student get new IDs on each call (32 upper-case hex digits from a Guid);
             // the other person fields are fixed samples.
-            var seedData = new Elevdatavedelevflytning
+            // Only the CPR number and institution numbers vary between calls.
+            return new Elevdatavedelevflytning
             {
                 ElevafgivendeInstitution = elevafgivendeInstitution,
                 ElevmodtagendeInstitution = elevmodtagendeInstitution,
@@ -154,9 +152,6 @@ namespace NORVANOR.Client.Demo.NET8.Services
                     }
                 }
             };
-
-            // Only the CPR number and institution numbers vary between calls.
-            return seedData;
         }
 
         /// <summary>

@@ -175,7 +175,8 @@ namespace NORVANOR.Client.Demo.NET8.Services
         {
             // Fresh upper-case 32-digit IDs for person and student on each call; the other fields
             // are fixed samples.
-            var seedData = new Elevdatavedelevudlan
+            // Only the CPR number and institution numbers come from the caller.
+            return new Elevdatavedelevudlan
             {
                 ElevafgivendeInstitution = elevafgivendeInstitution,
                 ElevmodtagendeInstitution = elevmodtagendeInstitution,
@@ -197,9 +198,6 @@ namespace NORVANOR.Client.Demo.NET8.Services
                     }
                 }
             };
-
-            // Only the CPR number and institution numbers come from the caller.
-            return seedData;
         }
 
         /// <summary>

@@ -163,7 +163,8 @@ namespace NORVANOR.Client.Demo.NET8.Services
         {
             // Fresh upper-case 32-digit IDs for person and student; the other fields are fixed
             // samples.
-            var seedData = new Elevdatavedskolehjemsbooking
+            // Only the CPR number and institution numbers vary between calls.
+            return new Elevdatavedskolehjemsbooking
             {
                 ElevafgivendeInstitution = elevafgivendeInstitution,
                 ElevmodtagendeInstitution = elevmodtagendeInstitution,
@@ -185,9 +186,6 @@ namespace NORVANOR.Client.Demo.NET8.Services
                     }
                 }
             };
-
-            // Only the CPR number and institution numbers vary between calls.
-            return seedData;
         }
 
         /// <summary>
