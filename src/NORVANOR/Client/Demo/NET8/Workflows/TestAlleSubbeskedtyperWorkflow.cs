@@ -560,7 +560,7 @@ public static partial class TestAlleSubbeskedtyperWorkflow
             SubbeskedtypeEnum.Svarpåresultatervedelevflytning => ElevflytningService.CreateSvarPaaResultaterVedElevflytning(
                 elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
-            _ => null // Alle elevflytning subbeskedtyper er nu implementeret
+            _ => null
         };
     }
 
@@ -614,7 +614,7 @@ public static partial class TestAlleSubbeskedtyperWorkflow
             SubbeskedtypeEnum.Svarpåresultatervedelevdeling => ElevdelingService.CreateSvarPaaResultaterVedElevdeling(
                 elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
-            _ => null // Alle elevdeling subbeskedtyper er nu implementeret
+            _ => null
         };
     }
 
@@ -668,7 +668,7 @@ public static partial class TestAlleSubbeskedtyperWorkflow
             SubbeskedtypeEnum.Svarpåresultatervedelevudlån => ElevudlaanService.CreateSvarPaaResultaterVedElevudlaan(
                 elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
-            _ => null // Alle elevudlån subbeskedtyper er nu implementeret
+            _ => null
         };
     }
 
@@ -715,7 +715,7 @@ public static partial class TestAlleSubbeskedtyperWorkflow
             SubbeskedtypeEnum.Svarpåelevdatavedskolehjemsbooking => SkolehjemsbookingService.CreateSvarPaaElevdataVedSkolehjemsbooking(
                 elevafgivendeInstitution: afsender, elevmodtagendeInstitution: modtager),
 
-            _ => null // Alle skolehjemsbooking subbeskedtyper er nu implementeret
+            _ => null
         };
     }
 
@@ -742,7 +742,7 @@ public static partial class TestAlleSubbeskedtyperWorkflow
             SubbeskedtypeEnum.SvarpåindberetningafAMUudlaan => AmuudlaanService.CreateSvarPaaIndberetningAfAmuudlaan(
                 afholdendeSkole: afsender, godkendteSkole: modtager, "J"),
 
-            _ => null // Alle amuudlaan subbeskedtyper er nu implementeret
+            _ => null
         };
     }
 
