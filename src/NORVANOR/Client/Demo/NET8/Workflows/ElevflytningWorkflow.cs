@@ -137,35 +137,35 @@ public static partial class ElevflytningWorkflow
 
         // Step 4: Send elevdatavedelevflytning (student data at transfer)
         Console.WriteLine("4. Sender: Elevdata ved flytning");
-        var elevdataGUID1 = Guid.NewGuid().ToString("N").ToUpper();
-        var elevdataData1 = ElevflytningService.CreateElevdataVedElevflytning(
+        var elevdataGUID = Guid.NewGuid().ToString("N").ToUpper();
+        var elevdataData = ElevflytningService.CreateElevdataVedElevflytning(
             "IST111",
             "IST222",
             "0101010101");
-        var elevdataKuvert1 = CreateKuvert("IST111", "IST222", elevdataGUID1,
+        var elevdataKuvert = CreateKuvert("IST111", "IST222", elevdataGUID,
             BeskedtypeEnum.Elevflytning, SubbeskedtypeEnum.Elevdatavedelevflytning,
             "IST_STUDIEP", 
             "2234", "0101901234", sagsId: sagsId);
-        var elevdataSvar1 = await SendBesked(client, elevdataKuvert1, elevdataData1);
-        Console.WriteLine($"   FejlKode: {elevdataSvar1.FejlKode}, FejlTekst: {elevdataSvar1.FejlTekst}");
-        Console.WriteLine($"   EDUPID: {elevdataSvar1.EDUPID}");
+        var elevdataSvar = await SendBesked(client, elevdataKuvert, elevdataData);
+        Console.WriteLine($"   FejlKode: {elevdataSvar.FejlKode}, FejlTekst: {elevdataSvar.FejlTekst}");
+        Console.WriteLine($"   EDUPID: {elevdataSvar.EDUPID}");
         await Task.Delay(1000);
         Console.WriteLine();
 
         // Step 5: Send resultatervedelevflytning (grades at transfer)
         Console.WriteLine("5. Sender: Resultater ved flytning");
-        var resultaterGUID1 = Guid.NewGuid().ToString("N").ToUpper();
-        var resultaterData1 = ElevflytningService.CreateResultaterVedElevflytning(
+        var resultaterGUID = Guid.NewGuid().ToString("N").ToUpper();
+        var resultaterData = ElevflytningService.CreateResultaterVedElevflytning(
             "IST111",
             "IST222",
             "0101010101");
-        var resultaterKuvert1 = CreateKuvert("IST111", "IST222", resultaterGUID1,
+        var resultaterKuvert = CreateKuvert("IST111", "IST222", resultaterGUID,
             BeskedtypeEnum.Elevflytning, SubbeskedtypeEnum.Resultatervedelevflytning,
             "IST_STUDIEP", 
             "2234", "0101901234", sagsId: sagsId);
-        var resultaterSvar1 = await SendBesked(client, resultaterKuvert1, resultaterData1);
-        Console.WriteLine($"   FejlKode: {resultaterSvar1.FejlKode}, FejlTekst: {resultaterSvar1.FejlTekst}");
-        Console.WriteLine($"   EDUPID: {resultaterSvar1.EDUPID}");
+        var resultaterSvar = await SendBesked(client, resultaterKuvert, resultaterData);
+        Console.WriteLine($"   FejlKode: {resultaterSvar.FejlKode}, FejlTekst: {resultaterSvar.FejlTekst}");
+        Console.WriteLine($"   EDUPID: {resultaterSvar.EDUPID}");
         await Task.Delay(1000);
         Console.WriteLine();
 
@@ -175,8 +175,8 @@ public static partial class ElevflytningWorkflow
         var svarAcceptData = ElevflytningService.CreateSvarPaaAcceptAfPladsVedElevflytning(
             "IST111", // Sender institution
             "IST222"); // Receiver institution
-        // Steps 6 to 8 answer steps 3 to 5 by referencing acceptGUID, elevdataGUID1 and
-        // resultaterGUID1. Those messages must be sent first, and their GUID variables must stay
+        // Steps 6 to 8 answer steps 3 to 5 by referencing acceptGUID, elevdataGUID and
+        // resultaterGUID. Those messages must be sent first, and their GUID variables must stay
         // in scope until here.
         var svarAcceptKuvert = CreateKuvert("IST222", "IST111", svarAcceptGUID,
             BeskedtypeEnum.Elevflytning, SubbeskedtypeEnum.Svarpåacceptafpladsvedelevflytning,
@@ -190,33 +190,33 @@ public static partial class ElevflytningWorkflow
 
         // Step 7: Send svarpaaelevdatavedelevflytning (response to student data)
         Console.WriteLine("7. Sender: Svar på elevdata ved flytning");
-        var svarElevdataGUID1 = Guid.NewGuid().ToString("N").ToUpper();
-        var svarElevdataData1 = ElevflytningService.CreateSvarPaaElevdataVedElevflytning(
+        var svarElevdataGUID = Guid.NewGuid().ToString("N").ToUpper();
+        var svarElevdataData = ElevflytningService.CreateSvarPaaElevdataVedElevflytning(
             "IST111",
             "IST222");
-        var svarElevdataKuvert1 = CreateKuvert("IST222", "IST111", svarElevdataGUID1,
+        var svarElevdataKuvert = CreateKuvert("IST222", "IST111", svarElevdataGUID,
             BeskedtypeEnum.Elevflytning, SubbeskedtypeEnum.Svarpåelevdatavedelevflytning,
             "IST_STUDIEP", 
-            "2234", "0101901234", sagsId: sagsId, referenceGUID: elevdataGUID1);
-        var svarElevdataSvar1 = await SendBesked(client, svarElevdataKuvert1, svarElevdataData1);
-        Console.WriteLine($"   FejlKode: {svarElevdataSvar1.FejlKode}, FejlTekst: {svarElevdataSvar1.FejlTekst}");
-        Console.WriteLine($"   EDUPID: {svarElevdataSvar1.EDUPID}");
+            "2234", "0101901234", sagsId: sagsId, referenceGUID: elevdataGUID);
+        var svarElevdataSvar = await SendBesked(client, svarElevdataKuvert, svarElevdataData);
+        Console.WriteLine($"   FejlKode: {svarElevdataSvar.FejlKode}, FejlTekst: {svarElevdataSvar.FejlTekst}");
+        Console.WriteLine($"   EDUPID: {svarElevdataSvar.EDUPID}");
         await Task.Delay(1000);
         Console.WriteLine();
 
         // Step 8: Send svarpaaresultatervedelevflytning (response to grades)
         Console.WriteLine("8. Sender: Svar på resultater ved flytning");
-        var svarResultaterGUID1 = Guid.NewGuid().ToString("N").ToUpper();
-        var svarResultaterData1 = ElevflytningService.CreateSvarPaaResultaterVedElevflytning(
+        var svarResultaterGUID = Guid.NewGuid().ToString("N").ToUpper();
+        var svarResultaterData = ElevflytningService.CreateSvarPaaResultaterVedElevflytning(
             "IST111",
             "IST222");
-        var svarResultaterKuvert1 = CreateKuvert("IST222", "IST111", svarResultaterGUID1,
+        var svarResultaterKuvert = CreateKuvert("IST222", "IST111", svarResultaterGUID,
             BeskedtypeEnum.Elevflytning, SubbeskedtypeEnum.Svarpåresultatervedelevflytning,
             "IST_STUDIEP", 
-            "2234", "0101901234", sagsId: sagsId, referenceGUID: resultaterGUID1);
-        var svarResultaterSvar1 = await SendBesked(client, svarResultaterKuvert1, svarResultaterData1);
-        Console.WriteLine($"   FejlKode: {svarResultaterSvar1.FejlKode}, FejlTekst: {svarResultaterSvar1.FejlTekst}");
-        Console.WriteLine($"   EDUPID: {svarResultaterSvar1.EDUPID}");
+            "2234", "0101901234", sagsId: sagsId, referenceGUID: resultaterGUID);
+        var svarResultaterSvar = await SendBesked(client, svarResultaterKuvert, svarResultaterData);
+        Console.WriteLine($"   FejlKode: {svarResultaterSvar.FejlKode}, FejlTekst: {svarResultaterSvar.FejlTekst}");
+        Console.WriteLine($"   EDUPID: {svarResultaterSvar.EDUPID}");
         // There is no delay after the last send, since nothing follows it.
         Console.WriteLine();
 
