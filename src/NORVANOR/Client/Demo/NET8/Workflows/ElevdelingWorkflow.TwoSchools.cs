@@ -42,7 +42,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             EDUP_V10_PortTypeClient client,
             string afsender,
             string afhenter,
-            object beskedType)
+            object besked)
         {
             var kuvert = new SendBeskedBeskedKuvert
             {
@@ -52,7 +52,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             };
 
             BeskedData beskedData;
-            switch (beskedType)
+            switch (besked)
             {
                 // The message body is itself the BeskedData. Each case only narrows the object to a
                 // known sharing type.
@@ -67,7 +67,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
                 case Resultatervedelevdeling x: beskedData = x; break;
                 case Svarpaaresultatervedelevdeling x: beskedData = x; break;
                 default:
-                    throw new ArgumentException($"Unknown message type: {beskedType.GetType().Name}");
+                    throw new ArgumentException($"Unknown message type: {besked.GetType().Name}");
             }
 
             return SendBesked(client, kuvert, beskedData);

@@ -85,7 +85,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             string afsender,
             string afhenter,
             string systemName,
-            object beskedType)
+            object besked)
         {
             // Keeps "TXN-" plus the first 16 hex digits of a GUID, 20 characters in all. The value
             // is handed on to SendBesked as the request's SystemTransactionID.
@@ -99,7 +99,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
 
             BeskedData beskedData;
             // The pattern only checks the type. Every message class is itself a BeskedData.
-            switch (beskedType)
+            switch (besked)
             {
                 case Anmodningomelevflytning x: beskedData = x; break;
                 case Svarpaaanmodningomelevflytning x: beskedData = x; break;
@@ -112,7 +112,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
                 case Resultatervedelevflytning x: beskedData = x; break;
                 case Svarpaaresultatervedelevflytning x: beskedData = x; break;
                 default:
-                    throw new ArgumentException($"Unknown message type: {beskedType.GetType().Name}");
+                    throw new ArgumentException($"Unknown message type: {besked.GetType().Name}");
             }
 
             return SendBesked(client, kuvert, beskedData, systemName, transactionId);

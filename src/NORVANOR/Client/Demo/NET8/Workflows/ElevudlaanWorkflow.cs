@@ -84,7 +84,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             string afsender,
             string afhenter,
             string systemName,
-            object beskedType)
+            object besked)
         {
             // Takes the first 20 characters, which gives "TXN-" plus 16 hex digits of a dashless
             // GUID.
@@ -99,7 +99,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             BeskedData beskedData;
             // Each case assigns the already typed message, itself a BeskedData. Only the allowed
             // types get through.
-            switch (beskedType)
+            switch (besked)
             {
                 case Anmodningomelevudlan x: beskedData = x; break;
                 case Svarpaaanmodningomelevudlan x: beskedData = x; break;
@@ -112,7 +112,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
                 case Resultatervedelevudlan x: beskedData = x; break;
                 case Svarpaaresultatervedelevudlan x: beskedData = x; break;
                 default:
-                    throw new ArgumentException($"Unknown message type: {beskedType.GetType().Name}");
+                    throw new ArgumentException($"Unknown message type: {besked.GetType().Name}");
             }
 
             return SendAsync(client, kuvert, beskedData, systemName, transactionId);

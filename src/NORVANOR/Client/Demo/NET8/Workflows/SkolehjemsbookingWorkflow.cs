@@ -71,7 +71,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             EDUP_V10_PortTypeClient client,
             string afsender,
             string afhenter,
-            object beskedType)
+            object besked)
         {
             var kuvert = new SendBeskedBeskedKuvert
             {
@@ -81,14 +81,14 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             };
 
             BeskedData beskedData;
-            switch (beskedType)
+            switch (besked)
             {
                 case Anmodningomamuudlaan x: beskedData = x; break;
                 case Svarpaaanmodningomamuudlaan x: beskedData = x; break;
                 case Indberetningafamuudlaan x: beskedData = x; break;
                 case Svarpaaindberetningafamuudlaan x: beskedData = x; break;
                 default:
-                    throw new ArgumentException($"Unknown message type: {beskedType.GetType().Name}");
+                    throw new ArgumentException($"Unknown message type: {besked.GetType().Name}");
             }
 
             return SendAsync(client, kuvert, beskedData);

@@ -220,7 +220,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             string afsender,
             string afhenter,
             string systemName,
-            object beskedType)
+            object besked)
         {
             var kuvert = new SendBeskedBeskedKuvert
             {
@@ -230,7 +230,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
             };
 
             BeskedData beskedData;
-            switch (beskedType)
+            switch (besked)
             {
                 case Anmodningomamuudlaan x: beskedData = x; break;
                 case Svarpaaanmodningomamuudlaan x: beskedData = x; break;
@@ -249,7 +249,7 @@ namespace NORVANOR.Client.Demo.NET8.Workflows
                 case Acceptafpladsvedelevflytning x: beskedData = x; break;
                 case Svarpaaacceptafpladsvedelevflytning x: beskedData = x; break;
                 default:
-                    throw new ArgumentException($"Unknown message type: {beskedType.GetType().Name}");
+                    throw new ArgumentException($"Unknown message type: {besked.GetType().Name}");
             }
 
             return SendBesked(client, kuvert, beskedData);
