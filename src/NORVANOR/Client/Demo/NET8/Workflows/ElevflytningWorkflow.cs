@@ -16,7 +16,7 @@ public static partial class ElevflytningWorkflow
     /// reply is checked. Later steps print their result codes and continue even when a code is not
     /// "EDUP-00". Any exception from the client leaves Run unhandled.
     /// </summary>
-    public static async Task Run(ServiceReference1.EDUP_V10_PortTypeClient client)
+    public static async Task Run(EDUP_V10_PortTypeClient client)
     {
         Console.WriteLine("=== Elevflytning Workflow ===");
         Console.WriteLine();
@@ -24,7 +24,7 @@ public static partial class ElevflytningWorkflow
         // Step 1: Send anmodningomelevflytning (request for student transfer)
         Console.WriteLine("1. Sender: Anmodning om elevflytning");
         var anmodningGUID = "63d2fad95ccc4ce684f9f0fed699de9f"; // Using static GUID for demo
-        var anmodningData = new ServiceReference1.Anmodningomelevflytning
+        var anmodningData = new Anmodningomelevflytning
         {
             ElevafgivendeInstitution = "IST111",
             ElevmodtagendeInstitution = "IST222",
@@ -38,7 +38,7 @@ public static partial class ElevflytningWorkflow
         };
 
         // Create message envelope with full parameters (required for Anmodning type)
-        var anmodningKuvert = new ServiceReference1.SendBeskedBeskedKuvert
+        var anmodningKuvert = new SendBeskedBeskedKuvert
         {
             Afsender = "IST111",
             AfsenderGUID = anmodningGUID,
@@ -46,15 +46,15 @@ public static partial class ElevflytningWorkflow
             Versionsnummer = "1.0",
             Kaldstidspunkt = DateTime.Now,
             Modtager = "IST222",
-            Beskedtype = new ServiceReference1.ElevflytningBeskedtype 
+            Beskedtype = new ElevflytningBeskedtype 
             { 
                 Value = BeskedtypeEnum.Elevflytning 
             },
-            Subbeskedtype = new ServiceReference1.AnmodningomelevflytningSubbeskedtype 
+            Subbeskedtype = new AnmodningomelevflytningSubbeskedtype 
             { 
                 Value = SubbeskedtypeEnum.Anmodningomelevflytning 
             },
-            OplysningerFraAfsender = new ServiceReference1.SendBeskedBeskedKuvertOplysningerFraAfsender
+            OplysningerFraAfsender = new SendBeskedBeskedKuvertOplysningerFraAfsender
             {
                 KontaktpersonAfsender = "kontakt afsender",
                 KontaktpersonModtager = "Min Kontaktperson modtager",
@@ -228,13 +228,13 @@ public static partial class ElevflytningWorkflow
     /// department fields are fixed. Kaldstidspunkt is the local time when the envelope is built,
     /// not when it is sent.
     /// </summary>
-    private static ServiceReference1.SendBeskedBeskedKuvert CreateKuvert(
+    private static SendBeskedBeskedKuvert CreateKuvert(
         string afsender, string modtager, string afsenderGUID,
         BeskedtypeEnum beskedtype, SubbeskedtypeEnum subbeskedtype,
         string kildesystem, string cosaFormal, string cprNummer,
         string? sagsId = null, string? referenceGUID = null)
     {
-        var kuvert = new ServiceReference1.SendBeskedBeskedKuvert
+        var kuvert = new SendBeskedBeskedKuvert
         {
             Afsender = afsender,
             AfsenderGUID = afsenderGUID,
@@ -242,9 +242,9 @@ public static partial class ElevflytningWorkflow
             Versionsnummer = "1.0",
             Kaldstidspunkt = DateTime.Now,
             Modtager = modtager,
-            Beskedtype = new ServiceReference1.ElevflytningBeskedtype { Value = beskedtype },
+            Beskedtype = new ElevflytningBeskedtype { Value = beskedtype },
             Subbeskedtype = GetSubbeskedtype(subbeskedtype),
-            OplysningerFraAfsender = new ServiceReference1.SendBeskedBeskedKuvertOplysningerFraAfsender
+            OplysningerFraAfsender = new SendBeskedBeskedKuvertOplysningerFraAfsender
             {
                 KontaktpersonAfsender = "kontakt afsender",
                 KontaktpersonModtager = "Min Kontaktperson modtager",
@@ -274,18 +274,18 @@ public static partial class ElevflytningWorkflow
     /// value with no case here throws ArgumentException, so a new subtype needs its own arm before
     /// CreateKuvert can use it.
     /// </summary>
-    private static ServiceReference1.Subbeskedtype GetSubbeskedtype(SubbeskedtypeEnum subbeskedtypeEnum)
+    private static Subbeskedtype GetSubbeskedtype(SubbeskedtypeEnum subbeskedtypeEnum)
     {
         return subbeskedtypeEnum switch
         {
-            SubbeskedtypeEnum.Anmodningomelevflytning => new ServiceReference1.AnmodningomelevflytningSubbeskedtype { Value = subbeskedtypeEnum },
-            SubbeskedtypeEnum.Svarpåanmodningomelevflytning => new ServiceReference1.SvarPaAnmodningomelevflytningSubbeskedtype { Value = subbeskedtypeEnum },
-            SubbeskedtypeEnum.Acceptafpladsvedelevflytning => new ServiceReference1.AcceptafpladsvedelevflytningSubbeskedtype { Value = subbeskedtypeEnum },
-            SubbeskedtypeEnum.Svarpåacceptafpladsvedelevflytning => new ServiceReference1.SvarPaAcceptafpladsvedelevflytningSubbeskedtype { Value = subbeskedtypeEnum },
-            SubbeskedtypeEnum.Elevdatavedelevflytning => new ServiceReference1.ElevdatavedelevflytningSubbeskedtype { Value = subbeskedtypeEnum },
-            SubbeskedtypeEnum.Svarpåelevdatavedelevflytning => new ServiceReference1.SvarPaElevdatavedelevflytningSubbeskedtype { Value = subbeskedtypeEnum },
-            SubbeskedtypeEnum.Resultatervedelevflytning => new ServiceReference1.ResultatervedelevflytningSubbeskedtype { Value = subbeskedtypeEnum },
-            SubbeskedtypeEnum.Svarpåresultatervedelevflytning => new ServiceReference1.SvarPaResultatervedelevflytningSubbeskedtype { Value = subbeskedtypeEnum },
+            SubbeskedtypeEnum.Anmodningomelevflytning => new AnmodningomelevflytningSubbeskedtype { Value = subbeskedtypeEnum },
+            SubbeskedtypeEnum.Svarpåanmodningomelevflytning => new SvarPaAnmodningomelevflytningSubbeskedtype { Value = subbeskedtypeEnum },
+            SubbeskedtypeEnum.Acceptafpladsvedelevflytning => new AcceptafpladsvedelevflytningSubbeskedtype { Value = subbeskedtypeEnum },
+            SubbeskedtypeEnum.Svarpåacceptafpladsvedelevflytning => new SvarPaAcceptafpladsvedelevflytningSubbeskedtype { Value = subbeskedtypeEnum },
+            SubbeskedtypeEnum.Elevdatavedelevflytning => new ElevdatavedelevflytningSubbeskedtype { Value = subbeskedtypeEnum },
+            SubbeskedtypeEnum.Svarpåelevdatavedelevflytning => new SvarPaElevdatavedelevflytningSubbeskedtype { Value = subbeskedtypeEnum },
+            SubbeskedtypeEnum.Resultatervedelevflytning => new ResultatervedelevflytningSubbeskedtype { Value = subbeskedtypeEnum },
+            SubbeskedtypeEnum.Svarpåresultatervedelevflytning => new SvarPaResultatervedelevflytningSubbeskedtype { Value = subbeskedtypeEnum },
             _ => throw new ArgumentException($"Unknown subbeskedtype: {subbeskedtypeEnum}")
         };
     }
@@ -295,23 +295,23 @@ public static partial class ElevflytningWorkflow
     /// back to the envelope's Kildesystem. A null transactionId gets a new GUID in the default
     /// hyphenated form, so each call has its own transaction id unless one is given.
     /// </summary>
-    private static async Task<ServiceReference1.SendBeskedSvar1> SendBesked(
-        ServiceReference1.EDUP_V10_PortTypeClient client,
-        ServiceReference1.SendBeskedBeskedKuvert kuvert,
-        ServiceReference1.BeskedData beskedData,
+    private static async Task<SendBeskedSvar1> SendBesked(
+        EDUP_V10_PortTypeClient client,
+        SendBeskedBeskedKuvert kuvert,
+        BeskedData beskedData,
         string? systemName = null,
         string? transactionId = null)
     {
-        var request = new ServiceReference1.SendBesked
+        var request = new SendBesked
         {
-            Identifier = new ServiceReference1.Identifier
+            Identifier = new Identifier
             {
                 SystemName = systemName ?? kuvert.Kildesystem,
                 SystemTransactionID = transactionId ?? Guid.NewGuid().ToString()
             },
-            Message = new ServiceReference1.SendBeskedMessage
+            Message = new SendBeskedMessage
             {
-                SendBesked = new ServiceReference1.SendBesked1
+                SendBesked = new SendBesked1
                 {
                     BeskedKuvert = kuvert,
                     BeskedData = beskedData
